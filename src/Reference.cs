@@ -1,0 +1,2 @@
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.18020")]
+public delegate void getOrderStatusesExtendedCompletedEventHandler(object sender, getOrderStatusesExtendedCompletedEventArgs e);
