@@ -1,4 +1,5 @@
 namespace OE1FSTokenService {
+    using OneFSServices;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]

@@ -1,4 +1,5 @@
 namespace OE1FSTokenService {
+    using OneFSServices;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

@@ -2,6 +2,7 @@
 
 namespace OneFSServices {
     using System;
+    using OneFSServices.Order.OrderManagementService;
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;

@@ -160,10 +160,13 @@ namespace OneFSServices
                 // validate the method specific request and append to the errors
                 bool _isValid = true;
                 // This returns the helper's shared response, with a MISSING_REQUIRED_FIELD error
-                // appended for the first missing identifier. The request is still built and sent
-                // whatever the validity flag says, and this result is overwritten by the
-                // processing step.
+                // appended for the first missing identifier. A failed validation is returned as it
+                // is, without building or sending a request.
                 marsResponse = ValidateItemInventoryStatusRequest(searchOptions, appData, out _isValid);
+                if (!_isValid)
+                {
+                    return marsResponse;
+                }
                 if (searchOptions.webServiceRequest == null)
                 {
                     searchOptions.webServiceRequest = new Obvifen.MMS.Entities.Common.WebServiceRequest();

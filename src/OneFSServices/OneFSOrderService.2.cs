@@ -9,12 +9,10 @@ using Obvifen.MMS.Entities.Performance;
 using Obvifen.MMS.Entities.Core;
 using Obvifen.MMS.Entities.Common;
 using Obvifen.MMS.Entities.Order;
-using MarsFramework.Config;
 using System.Collections.ObjectModel;
 using MarsFramework.Entities;
 using OneFSServices.Utilities;
 using Obvifen.MMS.Entities.Performance.Interfaces;
-using Obvifen.MMS.Entities.Performance.Factory;
 
 namespace OneFSServices
 {

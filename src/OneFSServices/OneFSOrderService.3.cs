@@ -15,10 +15,7 @@ namespace OneFSServices
 	using Obvifen.MMS.Entities.Order;
 	using Obvifen.MMS.Entities.Participant;
 	using Obvifen.MMS.Entities.Billing;
-	using Obvifen.MMS.DataAccess.Logging;
 
-	using Obvifen.MMS.DataAccess.Data;
-	using MarsFramework.Utility;
 
 	/// <summary>
 	/// This is the OE 1FS Universal Order Services Sub Module Class and

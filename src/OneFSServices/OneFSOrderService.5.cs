@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Orders = Obvifen.MMS.Entities.Order;
-using MarsBP = MarsFramework.BusinessProcessing;
 using System.Xml.Serialization;
 
 using OE1FSUniversalOrderService;

@@ -8,10 +8,8 @@ using OneFSServices.Utilities;
 using MarsFramework.Helpers;
 using System.Collections.ObjectModel;
 using MarsFramework;
-using MarsFramework.Exceptions;
 using Obvifen.MMS.Entities.Performance;
 using Obvifen.MMS.Entities.Performance.Interfaces;
-using Item = Obvifen.MMS.Entities.Order.Item;
 
 namespace OneFSServices
 {

@@ -2,7 +2,6 @@ namespace OneFSServices
 {
 	using System;
 	using Obvifen.MMS.Entities.Common;
-	using MarsFramework.Entities.AlchemyDTO;
 	using MarsFramework.Interfaces;
 	using Order = Obvifen.MMS.Entities.Order;
 	using Obvifen.MMS.Entities.Core;

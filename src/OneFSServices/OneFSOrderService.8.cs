@@ -1,6 +1,5 @@
 using MarsFramework;
 using MarsFramework.Entities;
-using MarsFramework.Attributes;
 
 using MarsFramework.Helpers;
 using MarsFramework.Interfaces;
@@ -9,9 +8,6 @@ using Obvifen.MMS.Entities.Common;
 using Obvifen.MMS.Entities.Core;
 using Obvifen.MMS.Entities.Order;
 using Obvifen.MMS.Entities.Performance;
-using Obvifen.MMS.Entities.Product;
-using Obvifen.MMS.Entities.Resource;
-using Obvifen.MMS.Entities.Server;
 using OneFSServices.Utilities;
 using System;
 using System.Collections.Generic;

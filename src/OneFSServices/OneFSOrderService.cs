@@ -2,7 +2,6 @@ using Obvifen.MMS.Entities.Core;
 using Obvifen.MMS.Entities.Order;
 using MarsFramework;
 using MarsFramework.Entities;
-using MarsFramework.Enums;
 using MarsFramework.Helpers;
 using MarsFramework.Interfaces;
 using OneFSServices.Utilities;

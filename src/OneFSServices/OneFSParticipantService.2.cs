@@ -7,11 +7,8 @@ using System.ServiceModel;
 using System.Xml.Schema;
 
 using Obvifen.MMS.Entities.Common;
-using Obvifen.MMS.Entities.Client;
 using Obvifen.MMS.Entities.Participant;
-using Obvifen.MMS.Entities.Participant.ForDropDown;
 using Obvifen.MMS.Entities.PointsBank;
-using ParticipantService = OE01FSService.ParticipantService;
 
 using MarsFramework;
 using MarsFramework.Entities;
@@ -19,13 +16,9 @@ using MarsFramework.Helpers;
 using MarsFramework.Interfaces;
 
 using OneFSServices.Utilities;
-using StatusType = Obvifen.MMS.Entities.Participant.StatusType;
 using Obvifen.MMS.Entities.Performance.Interfaces;
 using Obvifen.MMS.Entities.Performance;
-using Obvifen.MMS.Entities.PointsBank.Search;
-using Obvifen.MMS.Entities.Performance.Event;
-using MarsFramework.Data.Client;
-using OneFSServices.OE1FSTokenService;
+using OE1FSTokenService;
 
 namespace OneFSServices
 {
@@ -564,9 +557,9 @@ namespace OneFSServices
         /// <summary>
         /// This requests client setup, demographics, point balance and participant setup together.
         /// </summary>
-        private ParticipantConfigurationsRequest BuildParticipantConfigurationRequest(string participantConfigurationToken)
+        private OE1FSTokenService.ParticipantConfigurationsRequest BuildParticipantConfigurationRequest(string participantConfigurationToken)
         {
-			ParticipantConfigurationsRequest request = null;
+			OE1FSTokenService.ParticipantConfigurationsRequest request = null;
 
 			try
 			{
@@ -589,8 +582,8 @@ namespace OneFSServices
 				request.WebServiceRequest.PartnerIdentifier = this.programId;
 				// Exactly one configuration request is sent per call, carrying the single token
 				// given.
-				request.ParticipantConfigurationRequests = new ParticipantConfigurationRequest[1];
-				request.ParticipantConfigurationRequests[0] = new ParticipantConfigurationRequest();
+				request.ParticipantConfigurationRequests = new OE1FSTokenService.ParticipantConfigurationRequest[1];
+				request.ParticipantConfigurationRequests[0] = new OE1FSTokenService.ParticipantConfigurationRequest();
 				request.ParticipantConfigurationRequests[0].ParticipantConfigurationToken = participantConfigurationToken;
 			}
 			catch
@@ -604,9 +597,9 @@ namespace OneFSServices
         /// This builds the same request as BuildParticipantConfigurationRequest. The verbose and
         /// non-verbose paths differ only in how the response is handled elsewhere.
         /// </summary>
-        private ParticipantConfigurationsRequest BuildParticipantConfigurationVerboseRequest(string participantConfigurationToken)
+        private OE1FSTokenService.ParticipantConfigurationsRequest BuildParticipantConfigurationVerboseRequest(string participantConfigurationToken)
         {
-			ParticipantConfigurationsRequest request = null;
+			OE1FSTokenService.ParticipantConfigurationsRequest request = null;
 
 			try
 			{
@@ -622,8 +615,8 @@ namespace OneFSServices
 				request.WebServiceRequest = new OE1FSTokenService.WebServiceRequest();
 				request.WebServiceRequest.ClientIdentifier = this.clientId;
 				request.WebServiceRequest.PartnerIdentifier = this.programId;
-				request.ParticipantConfigurationRequests = new ParticipantConfigurationRequest[1];
-				request.ParticipantConfigurationRequests[0] = new ParticipantConfigurationRequest();
+				request.ParticipantConfigurationRequests = new OE1FSTokenService.ParticipantConfigurationRequest[1];
+				request.ParticipantConfigurationRequests[0] = new OE1FSTokenService.ParticipantConfigurationRequest();
 				request.ParticipantConfigurationRequests[0].ParticipantConfigurationToken = participantConfigurationToken;
 			}
 			catch
@@ -637,9 +630,9 @@ namespace OneFSServices
         /// Demographics reuse the configurations request. The participant token goes in the
         /// ParticipantConfigurationToken field, and only demographics are requested.
         /// </summary>
-        private ParticipantConfigurationsRequest BuildParticipantDemographicsRequest(string participantToken)
+        private OE1FSTokenService.ParticipantConfigurationsRequest BuildParticipantDemographicsRequest(string participantToken)
         {
-			ParticipantConfigurationsRequest request = null;
+			OE1FSTokenService.ParticipantConfigurationsRequest request = null;
 
 			try
 			{
@@ -658,8 +651,8 @@ namespace OneFSServices
 				request.WebServiceRequest = new OE1FSTokenService.WebServiceRequest();
 				request.WebServiceRequest.ClientIdentifier = clientId;
 				request.WebServiceRequest.PartnerIdentifier = this.programId;
-				request.ParticipantConfigurationRequests = new ParticipantConfigurationRequest[1];
-				request.ParticipantConfigurationRequests[0] = new ParticipantConfigurationRequest();
+				request.ParticipantConfigurationRequests = new OE1FSTokenService.ParticipantConfigurationRequest[1];
+				request.ParticipantConfigurationRequests[0] = new OE1FSTokenService.ParticipantConfigurationRequest();
 				request.ParticipantConfigurationRequests[0].ParticipantConfigurationToken = participantToken;
 			}
 			catch
@@ -673,13 +666,13 @@ namespace OneFSServices
         /// Call this only after ValidateParticipantTokenRequest succeeds. A null parameter
         /// collection would fail in the loop below.
         /// </summary>
-        private ParticipantLoginRequest BuildParticipantTokenRequest(Collection<Obvifen.MMS.Entities.Common.NameValueParameter> participantParameters, ApplicationData appData)
+        private OE1FSTokenService.ParticipantLoginRequest BuildParticipantTokenRequest(Collection<Obvifen.MMS.Entities.Common.NameValueParameter> participantParameters, ApplicationData appData)
         {
-			ParticipantLoginRequest request = null;
+			OE1FSTokenService.ParticipantLoginRequest request = null;
 
 			try
 			{
-				request = new ParticipantLoginRequest();
+				request = new OE1FSTokenService.ParticipantLoginRequest();
 				// Login asks for no extra sections; all four Include options are sent as explicit
 				// false.
 				request.IncludeClientSetup = false;

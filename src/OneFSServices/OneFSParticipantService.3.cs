@@ -1,14 +1,11 @@
 namespace OneFSServices
 {
     using MarsFramework.Interfaces;
-    using MarsFramework.Models.Participant;
-    using Obvifen.MMS.Entities.Program.Interfaces;
     using Obvifen.MMS.Entities.Participant;
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using System.Xml.Serialization;
-    using MarsFramework.Managers.Program;
     using Obvifen.MMS.Entities.Common;
     using Obvifen.MMS.Entities.Performance.Interfaces;
 
@@ -69,7 +66,7 @@ namespace OneFSServices
                         //Populate Participant Parameters
                         if (searchOptions.participantParameters != null)
                         {
-                            foreach (NameValueParameter nameValueParameter in searchOptions.participantParameters)
+                            foreach (Obvifen.MMS.Entities.Common.NameValueParameter nameValueParameter in searchOptions.participantParameters)
                             {
                                 CustomParameter customParameter = new CustomParameter();
                                 if (nameValueParameter.parameterName != null)
@@ -160,7 +157,7 @@ namespace OneFSServices
                 // the array.
                 if (searchOptions.miniTokenParameters.parms != null && searchOptions.miniTokenParameters.parms.Count() > 0)
                 {
-                    foreach (NameValueParameter valueParameter in searchOptions.miniTokenParameters.parms)
+                    foreach (Obvifen.MMS.Entities.Common.NameValueParameter valueParameter in searchOptions.miniTokenParameters.parms)
                     {
                         //Exclude the duplicate Parameters.
                         if (valueParameter.parameterName != null && valueParameter.parameterName.ToUpper() != conDefenseKeyId && valueParameter.parameterName.ToUpper() != con1FSTokenType && valueParameter.parameterName.ToUpper() != conFingerPrint)
@@ -212,7 +209,7 @@ namespace OneFSServices
 
                 if (searchOptions.miniTokenParameters.parms != null && searchOptions.miniTokenParameters.parms.Count() > 0)
                 {
-                    foreach (NameValueParameter valueParameter in searchOptions.miniTokenParameters.parms)
+                    foreach (Obvifen.MMS.Entities.Common.NameValueParameter valueParameter in searchOptions.miniTokenParameters.parms)
                     {
                         //Exclude the duplicate Parameters.
                         if (valueParameter.parameterName != null && valueParameter.parameterName.ToUpper() != conDefenseKeyId && valueParameter.parameterName.ToUpper() != conMiniToken)
@@ -265,7 +262,7 @@ namespace OneFSServices
 
                 if (searchOptions.miniTokenParameters.parms != null && searchOptions.miniTokenParameters.parms.Count() > 0)
                 {
-                    foreach (NameValueParameter valueParameter in searchOptions.miniTokenParameters.parms)
+                    foreach (Obvifen.MMS.Entities.Common.NameValueParameter valueParameter in searchOptions.miniTokenParameters.parms)
                     {
                         //Exclude the duplicate Parameters.
                         if (valueParameter.parameterName != null && valueParameter.parameterName.ToUpper() != conDefenseKeyId && valueParameter.parameterName.ToUpper() != conMiniToken)
@@ -320,7 +317,7 @@ namespace OneFSServices
 
                 if (searchOptions.redirectTokenParameters.parms != null && searchOptions.redirectTokenParameters.parms.Count() > 0)
                 {
-                    foreach (NameValueParameter valueParameter in searchOptions.redirectTokenParameters.parms)
+                    foreach (Obvifen.MMS.Entities.Common.NameValueParameter valueParameter in searchOptions.redirectTokenParameters.parms)
                     {
                         //Exclude the duplicate Parameters.
                         if (valueParameter.parameterName != null && valueParameter.parameterName.ToUpper() != conDefenseKeyId && valueParameter.parameterName.ToUpper() != conFingerPrint)

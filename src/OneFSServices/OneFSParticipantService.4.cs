@@ -69,7 +69,7 @@ namespace OneFSServices
 
                     if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup != null)
                     {
-                        payresult.clientSetup = new ClientSetup();
+                        payresult.clientSetup = new Obvifen.MMS.Entities.Participant.ClientSetup();
 
                         payresult.clientSetup.businessModel = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.BusinessModel;
                         payresult.clientSetup.clientLogoURL = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ClientLogoURL;
@@ -97,9 +97,9 @@ namespace OneFSServices
                         // null, instead of becoming an empty collection.
                         if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ClientSetupCustomParameters != null && oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ClientSetupCustomParameters.Length > 0)
                         {
-                            payresult.clientSetup.clientSetupCustomParameters = new Collection<CustomParameter>();
+                            payresult.clientSetup.clientSetupCustomParameters = new Collection<Obvifen.MMS.Entities.Common.CustomParameter>();
                             
-                            foreach (OE1FSTokenService.CustomParameter item in oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ClientSetupCustomParameters)
+                            foreach (OneFSServices.CustomParameter item in oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ClientSetupCustomParameters)
                             {
                                 // Both cash-addition parameters are held out of the custom
                                 // parameter list. Only MAXIMUM_CASH_ADDITION is carried over, as
@@ -109,7 +109,7 @@ namespace OneFSServices
                                 // ParameterName must be non-null for ToUpper to run.
                                 if (item.ParameterName.ToUpper() != "MAXIMUM_CASH_ADDITION" && item.ParameterName.ToUpper() != "MAXIMUM_CASH_ADDITION_TYPE")
                                 {
-                                    CustomParameter customParameter = new CustomParameter();
+                                    Obvifen.MMS.Entities.Common.CustomParameter customParameter = new Obvifen.MMS.Entities.Common.CustomParameter();
 
                                     BuildCustomParameterField(customParameter, item);
 
@@ -128,18 +128,18 @@ namespace OneFSServices
                         // The order of the source array is kept.
                         if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ApprovedObvifenPayments != null && oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ApprovedObvifenPayments.Length > 0)
                         {
-                            payresult.clientSetup.approvedObvifenPayments = new Collection<PaymentRecord>();
+                            payresult.clientSetup.approvedObvifenPayments = new Collection<Obvifen.MMS.Entities.Billing.PaymentRecord>();
 
-                            foreach (OE1FSTokenService.PaymentRecord item in oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ApprovedObvifenPayments)
+                            foreach (OneFSServices.PaymentRecord item in oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ApprovedObvifenPayments)
                             {
-                                PaymentRecord paymentRecord = new PaymentRecord();
+                                Obvifen.MMS.Entities.Billing.PaymentRecord paymentRecord = new Obvifen.MMS.Entities.Billing.PaymentRecord();
                                 if (item.PaymentCustomCodes != null && item.PaymentCustomCodes.Length > 0)
                                 {
-                                    paymentRecord.paymentCustomCodes = new Collection<NameValueParameter>();
+                                    paymentRecord.paymentCustomCodes = new Collection<Obvifen.MMS.Entities.Common.NameValueParameter>();
 
-                                    foreach (OE1FSTokenService.NameValueParameter nameValueParameter in item.PaymentCustomCodes)
+                                    foreach (OneFSServices.NameValueParameter nameValueParameter in item.PaymentCustomCodes)
                                     {
-                                        NameValueParameter nameValueParameter1 = new NameValueParameter();
+                                        Obvifen.MMS.Entities.Common.NameValueParameter nameValueParameter1 = new Obvifen.MMS.Entities.Common.NameValueParameter();
                                         nameValueParameter1.parameterName = nameValueParameter.ParameterName;
                                         nameValueParameter1.parameterValue = nameValueParameter.ParameterValue;
                                         paymentRecord.paymentCustomCodes.Add(nameValueParameter1);
@@ -147,10 +147,10 @@ namespace OneFSServices
                                 }
                                 if (item.PaymentCustomParameters != null && item.PaymentCustomParameters.Length > 0)
                                 {
-                                    paymentRecord.paymentCustomParameters = new Collection<CustomParameter>();
-                                    foreach (OE1FSTokenService.CustomParameter customParameter in item.PaymentCustomParameters)
+                                    paymentRecord.paymentCustomParameters = new Collection<Obvifen.MMS.Entities.Common.CustomParameter>();
+                                    foreach (OneFSServices.CustomParameter customParameter in item.PaymentCustomParameters)
                                     {
-                                        CustomParameter customParameter1 = new CustomParameter();
+                                        Obvifen.MMS.Entities.Common.CustomParameter customParameter1 = new Obvifen.MMS.Entities.Common.CustomParameter();
                                         BuildCustomParameterField(customParameter1, customParameter);
 
                                         paymentRecord.paymentCustomParameters.Add(customParameter1);
@@ -169,27 +169,27 @@ namespace OneFSServices
                         // was stored before.
                         if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.OrderItemConfigurations != null && oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.OrderItemConfigurations.Length > 0)
                         {
-                            payresult.clientSetup.orderItemConfigurations = new Collection<OrderItemConfiguration>();
+                            payresult.clientSetup.orderItemConfigurations = new Collection<Obvifen.MMS.Entities.Participant.OrderItemConfiguration>();
 
-                            foreach (OE1FSTokenService.OrderItemConfiguration orderItemConfiguration in oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.OrderItemConfigurations)
+                            foreach (OneFSServices.OrderItemConfiguration orderItemConfiguration in oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.OrderItemConfigurations)
                             {
-                                OrderItemConfiguration orderItemConfiguration1 = new OrderItemConfiguration();
+                                Obvifen.MMS.Entities.Participant.OrderItemConfiguration orderItemConfiguration1 = new Obvifen.MMS.Entities.Participant.OrderItemConfiguration();
 
                                 if (orderItemConfiguration.Fees != null && orderItemConfiguration.Fees.Length > 0)
                                 {
-                                    orderItemConfiguration1.fees = new Collection<Fee>();
+                                    orderItemConfiguration1.fees = new Collection<Obvifen.MMS.Entities.Billing.Fee>();
 
-                                    foreach (OE1FSTokenService.Fee oneFSFee in orderItemConfiguration.Fees)
+                                    foreach (OneFSServices.Fee oneFSFee in orderItemConfiguration.Fees)
                                     {
-                                        Fee fee = new Fee();
+                                        Obvifen.MMS.Entities.Billing.Fee fee = new Obvifen.MMS.Entities.Billing.Fee();
 
                                         if (oneFSFee.FeeBillableComponents != null && oneFSFee.FeeBillableComponents.Length > 0)
                                         {
-                                            fee.feeBillableComponents = new Collection<BillableComponent>();
+                                            fee.feeBillableComponents = new Collection<Obvifen.MMS.Entities.Billing.BillableComponent>();
 
-                                            foreach (OE1FSTokenService.BillableComponent item in oneFSFee.FeeBillableComponents)
+                                            foreach (OneFSServices.BillableComponent item in oneFSFee.FeeBillableComponents)
                                             {
-                                                BillableComponent billableComponent = new BillableComponent();
+                                                Obvifen.MMS.Entities.Billing.BillableComponent billableComponent = new Obvifen.MMS.Entities.Billing.BillableComponent();
                                                 billableComponent.componentName = item.ComponentName;
                                                 billableComponent.componentValue = item.ComponentValue;
                                                 billableComponent.componentType = item.ComponentType;
@@ -202,11 +202,11 @@ namespace OneFSServices
 
                                         if (oneFSFee.FeeCustomParameters != null && oneFSFee.FeeCustomParameters.Length > 0)
                                         {
-                                            fee.feeCustomParameters = new Collection<CustomParameter>();
+                                            fee.feeCustomParameters = new Collection<Obvifen.MMS.Entities.Common.CustomParameter>();
 
-                                            foreach (OE1FSTokenService.CustomParameter item in oneFSFee.FeeCustomParameters)
+                                            foreach (OneFSServices.CustomParameter item in oneFSFee.FeeCustomParameters)
                                             {
-                                                CustomParameter customParameter = new CustomParameter();
+                                                Obvifen.MMS.Entities.Common.CustomParameter customParameter = new Obvifen.MMS.Entities.Common.CustomParameter();
 
                                                 BuildCustomParameterField(customParameter, item);
 
@@ -229,11 +229,11 @@ namespace OneFSServices
 
                                 if (orderItemConfiguration.OrderItemConfigurationCustomParameters != null && orderItemConfiguration.OrderItemConfigurationCustomParameters.Length > 0)
                                 {
-                                    orderItemConfiguration1.orderItemConfigurationCustomParameters = new Collection<CustomParameter>();
+                                    orderItemConfiguration1.orderItemConfigurationCustomParameters = new Collection<Obvifen.MMS.Entities.Common.CustomParameter>();
 
-                                    foreach (OE1FSTokenService.CustomParameter item in orderItemConfiguration.OrderItemConfigurationCustomParameters)
+                                    foreach (OneFSServices.CustomParameter item in orderItemConfiguration.OrderItemConfigurationCustomParameters)
                                     {
-                                        CustomParameter customParameter = new CustomParameter();
+                                        Obvifen.MMS.Entities.Common.CustomParameter customParameter = new Obvifen.MMS.Entities.Common.CustomParameter();
 
                                         BuildCustomParameterField(customParameter, item);
 
@@ -243,11 +243,11 @@ namespace OneFSServices
 
                                 if (orderItemConfiguration.PricingTiers != null && orderItemConfiguration.PricingTiers.Length > 0)
                                 {
-                                    orderItemConfiguration1.pricingTiers = new Collection<PricingTier>();
+                                    orderItemConfiguration1.pricingTiers = new Collection<Obvifen.MMS.Entities.Pricing.PricingTier>();
 
-                                    foreach (OE1FSTokenService.PricingTier item in orderItemConfiguration.PricingTiers)
+                                    foreach (OneFSServices.PricingTier item in orderItemConfiguration.PricingTiers)
                                     {
-                                        PricingTier pricingTier = new PricingTier();
+                                        Obvifen.MMS.Entities.Pricing.PricingTier pricingTier = new Obvifen.MMS.Entities.Pricing.PricingTier();
 
                                         // The tier bounds and rate come from strings and are
                                         // parsed leniently. A tier given as "0" to "100" becomes
@@ -271,10 +271,10 @@ namespace OneFSServices
 
                                 if (orderItemConfiguration.CategoryCustomParameters != null && orderItemConfiguration.CategoryCustomParameters.Length > 0)
                                 {
-                                    orderItemConfiguration1.categoryCustomParameters = new Collection<CustomParameter>();
-                                    foreach (OE1FSTokenService.CustomParameter item in orderItemConfiguration.CategoryCustomParameters)
+                                    orderItemConfiguration1.categoryCustomParameters = new Collection<Obvifen.MMS.Entities.Common.CustomParameter>();
+                                    foreach (OneFSServices.CustomParameter item in orderItemConfiguration.CategoryCustomParameters)
                                     {
-                                        CustomParameter customParameter = new CustomParameter();
+                                        Obvifen.MMS.Entities.Common.CustomParameter customParameter = new Obvifen.MMS.Entities.Common.CustomParameter();
 
                                         BuildCustomParameterField(customParameter, item);
 
@@ -284,11 +284,11 @@ namespace OneFSServices
 
                                 if (orderItemConfiguration.BillableComponents != null && orderItemConfiguration.BillableComponents.Length > 0)
                                 {
-                                    orderItemConfiguration1.billableComponents = new Collection<BillableComponent>();
+                                    orderItemConfiguration1.billableComponents = new Collection<Obvifen.MMS.Entities.Billing.BillableComponent>();
 
-                                    foreach (OE1FSTokenService.BillableComponent item in orderItemConfiguration.BillableComponents)
+                                    foreach (OneFSServices.BillableComponent item in orderItemConfiguration.BillableComponents)
                                     {
-                                        BillableComponent billableComponent = new BillableComponent();
+                                        Obvifen.MMS.Entities.Billing.BillableComponent billableComponent = new Obvifen.MMS.Entities.Billing.BillableComponent();
                                         billableComponent.componentName = item.ComponentName;
                                         billableComponent.componentValue = item.ComponentValue;
                                         billableComponent.componentType = item.ComponentType;
@@ -300,11 +300,11 @@ namespace OneFSServices
 
                                 if (orderItemConfiguration.OrderCustomizations != null && orderItemConfiguration.OrderCustomizations.Length > 0)
                                 {
-                                    orderItemConfiguration1.orderCustomizations = new Collection<NameValueParameter>();
+                                    orderItemConfiguration1.orderCustomizations = new Collection<Obvifen.MMS.Entities.Common.NameValueParameter>();
 
-                                    foreach (OE1FSTokenService.NameValueParameter item in orderItemConfiguration.OrderCustomizations)
+                                    foreach (OneFSServices.NameValueParameter item in orderItemConfiguration.OrderCustomizations)
                                     {
-                                        NameValueParameter nameValueParameter = new NameValueParameter();
+                                        Obvifen.MMS.Entities.Common.NameValueParameter nameValueParameter = new Obvifen.MMS.Entities.Common.NameValueParameter();
                                         nameValueParameter.parameterName = item.ParameterName;
                                         nameValueParameter.parameterValue = item.ParameterValue;
 
@@ -314,11 +314,11 @@ namespace OneFSServices
 
                                 if (orderItemConfiguration.OrderItemCustomizations != null && orderItemConfiguration.OrderItemCustomizations.Length > 0)
                                 {
-                                    orderItemConfiguration1.orderItemCustomizations = new Collection<NameValueParameter>();
+                                    orderItemConfiguration1.orderItemCustomizations = new Collection<Obvifen.MMS.Entities.Common.NameValueParameter>();
 
-                                    foreach (OE1FSTokenService.NameValueParameter item in orderItemConfiguration.OrderItemCustomizations)
+                                    foreach (OneFSServices.NameValueParameter item in orderItemConfiguration.OrderItemCustomizations)
                                     {
-                                        NameValueParameter nameValueParameter = new NameValueParameter();
+                                        Obvifen.MMS.Entities.Common.NameValueParameter nameValueParameter = new Obvifen.MMS.Entities.Common.NameValueParameter();
                                         nameValueParameter.parameterName = item.ParameterName;
                                         nameValueParameter.parameterValue = item.ParameterValue;
 
@@ -330,7 +330,7 @@ namespace OneFSServices
                                 orderItemConfiguration1.obvifenItemType = orderItemConfiguration.ObvifenItemType;
                                 orderItemConfiguration1.dollarsPerPointConversionRate = (float.TryParse(orderItemConfiguration.DollarsPerPointConversionRate, out float dollarsperpointRate) ? (float?)dollarsperpointRate : null);
                                 orderItemConfiguration1.minimumExternalPaymentPercent = orderItemConfiguration.MinimumExternalPaymentPercent;
-                                orderItemConfiguration1.maximumExternalPaymentPercent = orderItemConfiguration.MinimumExternalPaymentPercent;
+                                orderItemConfiguration1.maximumExternalPaymentPercent = orderItemConfiguration.MaximumExternalPaymentPercent;
                                 payresult.clientSetup.orderItemConfigurations.Add(orderItemConfiguration1);
                             }
                         } 
@@ -344,7 +344,7 @@ namespace OneFSServices
                     // demographics custom parameters further down are appended to it, so it must
                     // exist before that step. Because of this, callers see an empty collection
                     // rather than null when there are no parameters.
-                    payresult.participantSetup.participantSetupCustomParameters = new Collection<CustomParameter>();
+                    payresult.participantSetup.participantSetupCustomParameters = new Collection<Obvifen.MMS.Entities.Common.CustomParameter>();
 
                     if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup != null)
                     {
@@ -364,9 +364,9 @@ namespace OneFSServices
 
                         if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.ParticipantSetupCustomParameters != null && oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.ParticipantSetupCustomParameters.Length > 0)
                         {
-                            foreach (OE1FSTokenService.CustomParameter item in oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.ParticipantSetupCustomParameters)
+                            foreach (OneFSServices.CustomParameter item in oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.ParticipantSetupCustomParameters)
                             {
-                                CustomParameter customParameter = new CustomParameter();
+                                Obvifen.MMS.Entities.Common.CustomParameter customParameter = new Obvifen.MMS.Entities.Common.CustomParameter();
 
                                 BuildCustomParameterField(customParameter, item);
 
@@ -378,11 +378,11 @@ namespace OneFSServices
                         // lists at least one.
                         if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.RedirectorLocations != null && oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.RedirectorLocations.Length > 0)
                         {
-                            payresult.participantSetup.redirectorLocations = new Collection<RedirectorLocation>();
+                            payresult.participantSetup.redirectorLocations = new Collection<Obvifen.MMS.Entities.Common.RedirectorLocation>();
 
-                            foreach (OE1FSTokenService.RedirectorLocation item in oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.RedirectorLocations)
+                            foreach (OneFSServices.RedirectorLocation item in oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.RedirectorLocations)
                             {
-                                RedirectorLocation redirectorLocation = new RedirectorLocation();
+                                Obvifen.MMS.Entities.Common.RedirectorLocation redirectorLocation = new Obvifen.MMS.Entities.Common.RedirectorLocation();
 
                                 redirectorLocation.destinationDescription = item.DestinationDescription;
                                 redirectorLocation.destinationKey = item.DestinationKey;
@@ -398,11 +398,11 @@ namespace OneFSServices
 
                                 if (item.DestinationCustomParameters != null && item.DestinationCustomParameters.Length > 0)
                                 {
-                                    redirectorLocation.destinationCustomParameters = new Collection<CustomParameter>();
+                                    redirectorLocation.destinationCustomParameters = new Collection<Obvifen.MMS.Entities.Common.CustomParameter>();
 
-                                    foreach (OE1FSTokenService.CustomParameter customParameter in item.DestinationCustomParameters)
+                                    foreach (OneFSServices.CustomParameter customParameter in item.DestinationCustomParameters)
                                     {
-                                        CustomParameter customParameter1 = new CustomParameter();
+                                        Obvifen.MMS.Entities.Common.CustomParameter customParameter1 = new Obvifen.MMS.Entities.Common.CustomParameter();
 
                                         BuildCustomParameterField(customParameter1, customParameter);
 
@@ -448,9 +448,9 @@ namespace OneFSServices
 
                         if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantDemographicsCustomParameters != null && oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantDemographicsCustomParameters.Length > 0)
                         {
-                            foreach (OE1FSTokenService.CustomParameter item in oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantDemographicsCustomParameters)
+                            foreach (OneFSServices.CustomParameter item in oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantDemographicsCustomParameters)
                             {
-                                CustomParameter customParameter = new CustomParameter();
+                                Obvifen.MMS.Entities.Common.CustomParameter customParameter = new Obvifen.MMS.Entities.Common.CustomParameter();
 
                                 BuildCustomParameterField(customParameter, item);
 

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using MarsFramework;
 using MarsFramework.Interfaces;
 using MMSEntities = Obvifen.MMS.Entities;
-using MarsFramework.Logging;
 
 namespace OneFSServices
 {
@@ -89,7 +88,7 @@ namespace OneFSServices
                                 // non-empty. With no parameters, clientSetupCustomParameters stays
                                 // unset rather than becoming an empty collection.
                                 result.clientSetup.clientSetupCustomParameters = new Collection<MMSEntities.Common.CustomParameter>();
-                                foreach (OE1FSTokenService.CustomParameter _pProgramSetupCustomParameters in internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ClientSetupCustomParameters)
+                                foreach (OneFSServices.CustomParameter _pProgramSetupCustomParameters in internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ClientSetupCustomParameters)
                                 {
                                     // MAXIMUM_CASH_ADDITION and MAXIMUM_CASH_ADDITION_TYPE are
                                     // matched without regard to case. They are taken out of the
@@ -118,7 +117,7 @@ namespace OneFSServices
                             if (internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ApprovedObvifenPayments != null && internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ApprovedObvifenPayments.Length != 0)
                             {
                                 result.clientSetup.approvedObvifenPayments = new Collection<MMSEntities.Billing.PaymentRecord>();
-                                foreach (OE1FSTokenService.PaymentRecord _pApprovedObvifenPayments in internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ApprovedObvifenPayments)
+                                foreach (OneFSServices.PaymentRecord _pApprovedObvifenPayments in internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ApprovedObvifenPayments)
                                 {
                                     MMSEntities.Billing.PaymentRecord _approvedObvifenPayments = new MMSEntities.Billing.PaymentRecord();
                                     // Custom codes are plain name/value pairs copied verbatim.
@@ -127,7 +126,7 @@ namespace OneFSServices
                                     if (_pApprovedObvifenPayments.PaymentCustomCodes != null && _pApprovedObvifenPayments.PaymentCustomCodes.Length != 0)
                                     {
                                         _approvedObvifenPayments.paymentCustomCodes = new Collection<MMSEntities.Common.NameValueParameter>();
-                                        foreach (OE1FSTokenService.NameValueParameter _pPaymentCodes in _pApprovedObvifenPayments.PaymentCustomCodes)
+                                        foreach (OneFSServices.NameValueParameter _pPaymentCodes in _pApprovedObvifenPayments.PaymentCustomCodes)
                                         {
                                             MMSEntities.Common.NameValueParameter _paymentCodes = new MMSEntities.Common.NameValueParameter();
                                             _paymentCodes.parameterName = _pPaymentCodes.ParameterName;
@@ -138,7 +137,7 @@ namespace OneFSServices
                                     if (_pApprovedObvifenPayments.PaymentCustomParameters != null && _pApprovedObvifenPayments.PaymentCustomParameters.Length != 0)
                                     {
                                         _approvedObvifenPayments.paymentCustomParameters = new Collection<MMSEntities.Common.CustomParameter>();
-                                        foreach (OE1FSTokenService.CustomParameter _pPaymentCustomParameters in _pApprovedObvifenPayments.PaymentCustomParameters)
+                                        foreach (OneFSServices.CustomParameter _pPaymentCustomParameters in _pApprovedObvifenPayments.PaymentCustomParameters)
                                         {
                                             MMSEntities.Common.CustomParameter _paymentCustomParameters = new MMSEntities.Common.CustomParameter();
                                             BuildCustomParameterField(_paymentCustomParameters, _pPaymentCustomParameters);
@@ -161,7 +160,7 @@ namespace OneFSServices
                             if (internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.OrderItemConfigurations != null && internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.OrderItemConfigurations.Length != 0)
                             {
                                 result.clientSetup.orderItemConfigurations = new Collection<MMSEntities.Participant.OrderItemConfiguration>();
-                                foreach (OE1FSTokenService.OrderItemConfiguration _pOrderItemCategories in internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.OrderItemConfigurations)
+                                foreach (OneFSServices.OrderItemConfiguration _pOrderItemCategories in internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.OrderItemConfigurations)
                                 {
                                     MMSEntities.Participant.OrderItemConfiguration _OrderItemConfigurations = new MMSEntities.Participant.OrderItemConfiguration();
 
@@ -170,7 +169,7 @@ namespace OneFSServices
                                     if (_pOrderItemCategories.Fees != null && _pOrderItemCategories.Fees.Length != 0)
                                     {
                                         _OrderItemConfigurations.fees = new Collection<MMSEntities.Billing.Fee>();
-                                        foreach (OE1FSTokenService.Fee _pFees in _pOrderItemCategories.Fees)
+                                        foreach (OneFSServices.Fee _pFees in _pOrderItemCategories.Fees)
                                         {
                                             MMSEntities.Billing.Fee _fee = new MMSEntities.Billing.Fee();
                                             // Billable component fields, including componentValue,
@@ -178,7 +177,7 @@ namespace OneFSServices
                                             if (_pFees.FeeBillableComponents != null && _pFees.FeeBillableComponents.Length != 0)
                                             {
                                                 _fee.feeBillableComponents = new Collection<MMSEntities.Billing.BillableComponent>();
-                                                foreach (OE1FSTokenService.BillableComponent _pFeeBillableComponents in _pFees.FeeBillableComponents)
+                                                foreach (OneFSServices.BillableComponent _pFeeBillableComponents in _pFees.FeeBillableComponents)
                                                 {
                                                     MMSEntities.Billing.BillableComponent _feeBillableComponents = new MMSEntities.Billing.BillableComponent();
                                                     _feeBillableComponents.componentName = _pFeeBillableComponents.ComponentName;
@@ -191,7 +190,7 @@ namespace OneFSServices
                                             if (_pFees.FeeCustomParameters != null && _pFees.FeeCustomParameters.Length != 0)
                                             {
                                                 _fee.feeCustomParameters = new Collection<MMSEntities.Common.CustomParameter>();
-                                                foreach (OE1FSTokenService.CustomParameter _pFeeCustomParameters in _pFees.FeeCustomParameters)
+                                                foreach (OneFSServices.CustomParameter _pFeeCustomParameters in _pFees.FeeCustomParameters)
                                                 {
                                                     MMSEntities.Common.CustomParameter _feeCustomParameters = new MMSEntities.Common.CustomParameter();
                                                     BuildCustomParameterField(_feeCustomParameters, _pFeeCustomParameters);
@@ -218,7 +217,7 @@ namespace OneFSServices
                                     if (_pOrderItemCategories.OrderItemConfigurationCustomParameters != null && _pOrderItemCategories.OrderItemConfigurationCustomParameters.Length != 0)
                                     {
                                         _OrderItemConfigurations.orderItemConfigurationCustomParameters = new Collection<MMSEntities.Common.CustomParameter>();
-                                        foreach (OE1FSTokenService.CustomParameter _pOrderItemConfigurationCustomParameters in _pOrderItemCategories.OrderItemConfigurationCustomParameters)
+                                        foreach (OneFSServices.CustomParameter _pOrderItemConfigurationCustomParameters in _pOrderItemCategories.OrderItemConfigurationCustomParameters)
                                         {
                                             MMSEntities.Common.CustomParameter _orderItemConfigurationCustomParameters = new MMSEntities.Common.CustomParameter();
                                             BuildCustomParameterField(_orderItemConfigurationCustomParameters, _pOrderItemConfigurationCustomParameters);
@@ -231,7 +230,7 @@ namespace OneFSServices
                                     if (_pOrderItemCategories.PricingTiers != null && _pOrderItemCategories.PricingTiers.Length != 0)
                                     {
                                         _OrderItemConfigurations.pricingTiers = new Collection<MMSEntities.Pricing.PricingTier>();
-                                        foreach (OE1FSTokenService.PricingTier _pPricingTiers in _pOrderItemCategories.PricingTiers)
+                                        foreach (OneFSServices.PricingTier _pPricingTiers in _pOrderItemCategories.PricingTiers)
                                         {
                                             MMSEntities.Pricing.PricingTier _pricingTiers = new MMSEntities.Pricing.PricingTier();
                                             // The rate and tier bounds arrive as text and become
@@ -256,7 +255,7 @@ namespace OneFSServices
                                     if (_pOrderItemCategories.CategoryCustomParameters != null && _pOrderItemCategories.CategoryCustomParameters.Length != 0)
                                     {
                                         _OrderItemConfigurations.categoryCustomParameters = new Collection<MMSEntities.Common.CustomParameter>();
-                                        foreach (OE1FSTokenService.CustomParameter _pCategoryCustomParameters in _pOrderItemCategories.CategoryCustomParameters)
+                                        foreach (OneFSServices.CustomParameter _pCategoryCustomParameters in _pOrderItemCategories.CategoryCustomParameters)
                                         {
                                             MMSEntities.Common.CustomParameter _categoryCustomParameters = new MMSEntities.Common.CustomParameter();
                                             BuildCustomParameterField(_categoryCustomParameters, _pCategoryCustomParameters);
@@ -268,7 +267,7 @@ namespace OneFSServices
                                     if (_pOrderItemCategories.BillableComponents != null && _pOrderItemCategories.BillableComponents.Length != 0)
                                     {
                                         _OrderItemConfigurations.billableComponents = new Collection<MMSEntities.Billing.BillableComponent>();
-                                        foreach (OE1FSTokenService.BillableComponent _pBillableComponents in _pOrderItemCategories.BillableComponents)
+                                        foreach (OneFSServices.BillableComponent _pBillableComponents in _pOrderItemCategories.BillableComponents)
                                         {
                                             MMSEntities.Billing.BillableComponent _billableComponents = new MMSEntities.Billing.BillableComponent();
                                             _billableComponents.componentName = _pBillableComponents.ComponentName;
@@ -281,7 +280,7 @@ namespace OneFSServices
                                     if (_pOrderItemCategories.OrderCustomizations != null && _pOrderItemCategories.OrderCustomizations.Length != 0)
                                     {
                                         _OrderItemConfigurations.orderCustomizations = new Collection<MMSEntities.Common.NameValueParameter>();
-                                        foreach (OE1FSTokenService.NameValueParameter _pOrderCustomizations in _pOrderItemCategories.OrderCustomizations)
+                                        foreach (OneFSServices.NameValueParameter _pOrderCustomizations in _pOrderItemCategories.OrderCustomizations)
                                         {
                                             MMSEntities.Common.NameValueParameter _orderCustomizations = new MMSEntities.Common.NameValueParameter();
                                             _orderCustomizations.parameterName = _pOrderCustomizations.ParameterName;
@@ -292,7 +291,7 @@ namespace OneFSServices
                                     if (_pOrderItemCategories.OrderItemCustomizations != null && _pOrderItemCategories.OrderItemCustomizations.Length != 0)
                                     {
                                         _OrderItemConfigurations.orderItemCustomizations = new Collection<MMSEntities.Common.NameValueParameter>();
-                                        foreach (OE1FSTokenService.NameValueParameter _pOrderItemCustomizations in _pOrderItemCategories.OrderItemCustomizations)
+                                        foreach (OneFSServices.NameValueParameter _pOrderItemCustomizations in _pOrderItemCategories.OrderItemCustomizations)
                                         {
                                             MMSEntities.Common.NameValueParameter _orderItemCustomizations = new MMSEntities.Common.NameValueParameter();
                                             _orderItemCustomizations.parameterName = _pOrderItemCustomizations.ParameterName;
@@ -306,9 +305,7 @@ namespace OneFSServices
                                     // as at client level.
                                     _OrderItemConfigurations.dollarsPerPointConversionRate = float.TryParse(_pOrderItemCategories.DollarsPerPointConversionRate, out float _pOrderItemsDollarsPerPointConversionRate) ? (float?)_pOrderItemsDollarsPerPointConversionRate : null;
                                     _OrderItemConfigurations.minimumExternalPaymentPercent = _pOrderItemCategories.MinimumExternalPaymentPercent;
-                                    // maximumExternalPaymentPercent is assigned from the source
-                                    // MinimumExternalPaymentPercent field.
-                                    _OrderItemConfigurations.maximumExternalPaymentPercent = _pOrderItemCategories.MinimumExternalPaymentPercent;
+                                    _OrderItemConfigurations.maximumExternalPaymentPercent = _pOrderItemCategories.MaximumExternalPaymentPercent;
                                     result.clientSetup.orderItemConfigurations.Add(_OrderItemConfigurations);
                                 }
                             }
@@ -342,7 +339,7 @@ namespace OneFSServices
                             // collection later, so setup entries come first.
                             if (internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.ParticipantSetupCustomParameters != null && internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.ParticipantSetupCustomParameters.Length != 0)
                             {
-                                foreach (OE1FSTokenService.CustomParameter _pProgramSetupCustomParameters in internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.ParticipantSetupCustomParameters)
+                                foreach (OneFSServices.CustomParameter _pProgramSetupCustomParameters in internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.ParticipantSetupCustomParameters)
                                 {
                                     MMSEntities.Common.CustomParameter _participantSetupCustomParameters = new MMSEntities.Common.CustomParameter();
                                     BuildCustomParameterField(_participantSetupCustomParameters, _pProgramSetupCustomParameters);
@@ -355,7 +352,7 @@ namespace OneFSServices
                             if (internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.RedirectorLocations != null && internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.RedirectorLocations.Length != 0)
                             {
                                 result.participantSetup.redirectorLocations = new Collection<MMSEntities.Common.RedirectorLocation>();
-                                foreach (OE1FSTokenService.RedirectorLocation _pRedirectorLocations in internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.RedirectorLocations)
+                                foreach (OneFSServices.RedirectorLocation _pRedirectorLocations in internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.RedirectorLocations)
                                 {
                                     MMSEntities.Common.RedirectorLocation _redirectorLocations = new MMSEntities.Common.RedirectorLocation();
                                     _redirectorLocations.destinationDescription = _pRedirectorLocations.DestinationDescription;
@@ -372,7 +369,7 @@ namespace OneFSServices
                                     if (_pRedirectorLocations.DestinationCustomParameters != null && _pRedirectorLocations.DestinationCustomParameters.Length != 0)
                                     {
                                         _redirectorLocations.destinationCustomParameters = new Collection<MMSEntities.Common.CustomParameter>();
-                                        foreach (OE1FSTokenService.CustomParameter _pDestinationCustomParameters in _pRedirectorLocations.DestinationCustomParameters)
+                                        foreach (OneFSServices.CustomParameter _pDestinationCustomParameters in _pRedirectorLocations.DestinationCustomParameters)
                                         {
                                             MMSEntities.Common.CustomParameter _destinationCustomParameters = new MMSEntities.Common.CustomParameter();
                                             BuildCustomParameterField(_destinationCustomParameters, _pDestinationCustomParameters);
@@ -417,7 +414,7 @@ namespace OneFSServices
                             // parameters in participantSetupCustomParameters.
                             if (internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantDemographicsCustomParameters != null && internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantDemographicsCustomParameters.Length != 0)
                             {
-                                foreach (OE1FSTokenService.CustomParameter _pProgramSetupCustomParameters in internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantDemographicsCustomParameters)
+                                foreach (OneFSServices.CustomParameter _pProgramSetupCustomParameters in internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantDemographicsCustomParameters)
                                 {
                                     MMSEntities.Common.CustomParameter _participantSetupCustomParameters = new MMSEntities.Common.CustomParameter();
                                     BuildCustomParameterField(_participantSetupCustomParameters, _pProgramSetupCustomParameters);
@@ -491,7 +488,7 @@ namespace OneFSServices
                                 if (internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.ParticipantInformation.Addresses != null && internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.ParticipantInformation.Addresses.Length != 0)
                                 {
                                     ((MMSEntities.Participant.IndividualInformation)result.participantIdentification.participantInformation).contactInformation.addresses = new Collection<MMSEntities.Participant.Address>();
-                                    foreach (OE1FSTokenService.IndividualAddress _pIndividualAddresses in internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.ParticipantInformation.Addresses)
+                                    foreach (OneFSServices.IndividualAddress _pIndividualAddresses in internalResult.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.ParticipantInformation.Addresses)
                                     {
                                         MMSEntities.Participant.Address _individualAddresses = new MMSEntities.Participant.Address();
                                         _individualAddresses.addressLine1 = _pIndividualAddresses.AddressLine1;

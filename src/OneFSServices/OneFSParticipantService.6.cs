@@ -80,7 +80,7 @@ namespace OneFSServices
                     // otherwise it stays null unless participant information creates it below.
                     if (oneFSParticipantConfigurationsResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.UniqueParticipantIdentifier != null)
                     {
-                        participantDemographicsResponse.participantIdentification=new ParticipantIdentification();
+                        participantDemographicsResponse.participantIdentification=new Obvifen.MMS.Entities.Participant.ParticipantIdentification();
                         participantDemographicsResponse.participantIdentification.accountIdentifier = oneFSParticipantConfigurationsResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.UniqueParticipantIdentifier.AccountID;
                         participantDemographicsResponse.participantIdentification.participantIdentifier = oneFSParticipantConfigurationsResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.UniqueParticipantIdentifier.ParticipantID;
 
@@ -92,13 +92,13 @@ namespace OneFSServices
                         // ids are kept.
                         if (participantDemographicsResponse.participantIdentification == null)
                         {
-                            participantDemographicsResponse.participantIdentification = new ParticipantIdentification();
+                            participantDemographicsResponse.participantIdentification = new Obvifen.MMS.Entities.Participant.ParticipantIdentification();
                         }
                         // Participant information is always replaced, so each call yields a fresh
                         // contact record rather than one merged with earlier data.
-                        participantDemographicsResponse.participantIdentification.participantInformation = new ParticipantInformation();
-                        participantDemographicsResponse.participantIdentification.participantInformation.contactInformation = new ParticipantDemographics();
-                        participantDemographicsResponse.participantIdentification.participantInformation.contactInformation.contactName = new ContactName();
+                        participantDemographicsResponse.participantIdentification.participantInformation = new Obvifen.MMS.Entities.Participant.ParticipantInformation();
+                        participantDemographicsResponse.participantIdentification.participantInformation.contactInformation = new Obvifen.MMS.Entities.Participant.ParticipantDemographics();
+                        participantDemographicsResponse.participantIdentification.participantInformation.contactInformation.contactName = new Obvifen.MMS.Entities.Participant.ContactName();
                         participantDemographicsResponse.participantIdentification.participantInformation.contactInformation.contactName.firstName = oneFSParticipantConfigurationsResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.ParticipantInformation.FirstName;
                         participantDemographicsResponse.participantIdentification.participantInformation.contactInformation.contactName.middleInitial = oneFSParticipantConfigurationsResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.ParticipantInformation.MiddleInitial;
                         participantDemographicsResponse.participantIdentification.participantInformation.contactInformation.contactName.lastName = oneFSParticipantConfigurationsResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.ParticipantInformation.LastName;
@@ -109,7 +109,7 @@ namespace OneFSServices
                             participantDemographicsResponse.participantIdentification.participantInformation.contactInformation.emailAddress = oneFSParticipantConfigurationsResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.ParticipantInformation.ContactInformation.EmailAddress;
                             // The collection is created as soon as contact information exists, so
                             // it can be empty when all three numbers are blank.
-                            participantDemographicsResponse.participantIdentification.participantInformation.contactInformation.contactNumbers = new Collection<ContactNumber>();
+                            participantDemographicsResponse.participantIdentification.participantInformation.contactInformation.contactNumbers = new Collection<Obvifen.MMS.Entities.Participant.ContactNumber>();
                             // Numbers that are null, empty or whitespace only are left out, so the
                             // list holds at most one entry per phone type, in day, night, fax
                             // order.
@@ -144,13 +144,13 @@ namespace OneFSServices
                         if (oneFSParticipantConfigurationsResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.ParticipantInformation.Addresses != null
                             && oneFSParticipantConfigurationsResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.ParticipantInformation.Addresses.Length != 0)
                         {
-                            participantDemographicsResponse.participantIdentification.participantInformation.contactInformation.addresses = new Collection<Address>();
+                            participantDemographicsResponse.participantIdentification.participantInformation.contactInformation.addresses = new Collection<Obvifen.MMS.Entities.Participant.Address>();
 
                             // Addresses are copied in the order the service returned them, one
                             // entry per element, duplicates included.
-                            foreach (OE1FSTokenService.IndividualAddress individualAddress in oneFSParticipantConfigurationsResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.ParticipantInformation.Addresses)
+                            foreach (OneFSServices.IndividualAddress individualAddress in oneFSParticipantConfigurationsResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.ParticipantInformation.Addresses)
                             {
-                                Address address = new Address();
+                                Obvifen.MMS.Entities.Participant.Address address = new Obvifen.MMS.Entities.Participant.Address();
                                 address.addressLine1 = individualAddress.AddressLine1;
                                 address.addressLine2 = individualAddress.AddressLine2;
                                 address.addressNickName = individualAddress.AddressNickname;
@@ -617,7 +617,7 @@ namespace OneFSServices
         private OE1FSTokenService.ParticipantConfigurationsResponse InvokeOneFSserviceForParticipantConfigurations(OE1FSTokenService.ParticipantConfigurationsRequest request)
         {
             OE1FSTokenService.OE1FSWebServiceClient client = null;
-            OE1FSTokenService.ParticipantConfigurationsResponse oneFSParticipantConfigurationsResponse = null;
+            oneFSParticipantConfigurationsResponse = null;
 
             try
             {

@@ -8,10 +8,10 @@ namespace OneFSServices
     using MarsFramework;
     using MarsFramework.Helpers;
     using MarsFramework.Interfaces;
-    using Maritz.MMS.Entities.Common;
-    using Maritz.MMS.Entities.Core;
-    using Maritz.MMS.Entities.Performance;
-    using Maritz.MMS.Entities.Performance.Interfaces;
+    using Obvifen.MMS.Entities.Common;
+    using Obvifen.MMS.Entities.Core;
+    using Obvifen.MMS.Entities.Performance;
+    using Obvifen.MMS.Entities.Performance.Interfaces;
     using OneFSServices.Utilities;
     using System.Linq;
 
@@ -107,7 +107,7 @@ namespace OneFSServices
         /// </summary>
         /// <param name="customParameter">Custom Parameter </param>
         /// <param name="cp">Custom Parameter Object</param>
-        private void BuildCustomParameterField(Maritz.MMS.Entities.Common.CustomParameter customParameter, OE1FSTokenService.CustomParameter cp)
+        private void BuildCustomParameterField(Obvifen.MMS.Entities.Common.CustomParameter customParameter, OneFSServices.CustomParameter cp)
         {
             try
             {
@@ -182,7 +182,7 @@ namespace OneFSServices
         /// <param name="status"> ServiceStatus </param>
         /// <param name="oneFSResponse"> ParticipantLoginResponse </param>
         /// <returns>ServiceStatus</returns>
-        private Maritz.MMS.Entities.Core.ServiceStatus BuildStatusFieldForTokenRequest(Maritz.MMS.Entities.Core.ServiceStatus status, OE1FSTokenService.ParticipantLoginResponse oneFSResponse)
+        private Obvifen.MMS.Entities.Core.ServiceStatus BuildStatusFieldForTokenRequest(Obvifen.MMS.Entities.Core.ServiceStatus status, OE1FSTokenService.ParticipantLoginResponse oneFSResponse)
         {
             try
             {
@@ -478,14 +478,14 @@ namespace OneFSServices
         /// <param name="participantParameters">Participant parameters to search.</param>
         /// <param name="parameterName">Name of the parameter to search for.</param>
         /// <returns>Parameter value, or an empty string.</returns>
-        private string GetParameterValueByName(Collection<Maritz.MMS.Entities.Common.NameValueParameter> participantParameters, string parameterName)
+        private string GetParameterValueByName(Collection<Obvifen.MMS.Entities.Common.NameValueParameter> participantParameters, string parameterName)
         {
             string parameterValue = string.Empty;
             try
             {
                 // The match is exact and case-sensitive, and the first match wins. Null entries
                 // and empty names are skipped. A null collection throws.
-                foreach (Maritz.MMS.Entities.Common.NameValueParameter parameter in participantParameters)
+                foreach (Obvifen.MMS.Entities.Common.NameValueParameter parameter in participantParameters)
                 {
                     if (parameter != null)
                     {

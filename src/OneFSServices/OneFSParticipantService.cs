@@ -244,7 +244,7 @@ namespace OneFSServices
             try
             {
                 rs = ParticipantToken(
-                    data.MethodData as Collection<NameValueParameter>,
+                    data.MethodData as Collection<Obvifen.MMS.Entities.Common.NameValueParameter>,
                     data.appData as ApplicationData, data.iEvent);
                 
             }
@@ -596,7 +596,7 @@ namespace OneFSServices
         private ParticipantConfigurationSearchResult ParticipantConfiguration(string participantConfigurationToken, ApplicationData appData, IEvent iEvent)
         {
             ParticipantConfigurationSearchResult rs = null;
-            ParticipantConfigurationsRequest oneFSParticipantConfigurationsReq = null;
+            OE1FSTokenService.ParticipantConfigurationsRequest oneFSParticipantConfigurationsReq = null;
 
             try
             {
@@ -663,7 +663,7 @@ namespace OneFSServices
         private ParticipantConfigurationVerboseSearchResult ParticipantConfigurationVerbose(string participantToken, ApplicationData appData, IEvent iEvent)
         {
             ParticipantConfigurationVerboseSearchResult rs = null;
-            ParticipantConfigurationsRequest oneFSParticipantConfigurationsRequest = null;
+            OE1FSTokenService.ParticipantConfigurationsRequest oneFSParticipantConfigurationsRequest = null;
 
             try
             {
@@ -719,7 +719,7 @@ namespace OneFSServices
         private ParticipantDemographicsSearchResult ParticipantDemographics(string participantToken, ApplicationData appData, IEvent iEvent)
         {
             ParticipantDemographicsSearchResult rs = null;
-            ParticipantConfigurationsRequest oneFSParticipantDemographicsRequest = null;
+            OE1FSTokenService.ParticipantConfigurationsRequest oneFSParticipantDemographicsRequest = null;
 
             try
             {
@@ -774,10 +774,10 @@ namespace OneFSServices
         /// </summary>
         /// <param name="participantParameters">Participant credentials</param>
         /// <returns>Participant Token</returns>
-        private ParticipantTokenSearchResult ParticipantToken(Collection<NameValueParameter> participantParameters, ApplicationData appData, IEvent iEvent)
+        private ParticipantTokenSearchResult ParticipantToken(Collection<Obvifen.MMS.Entities.Common.NameValueParameter> participantParameters, ApplicationData appData, IEvent iEvent)
         {
             ParticipantTokenSearchResult rs = null;
-            ParticipantLoginRequest oneFSParticipantLoginRequest = null;
+            OE1FSTokenService.ParticipantLoginRequest oneFSParticipantLoginRequest = null;
 
             try
             {

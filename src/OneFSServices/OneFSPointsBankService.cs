@@ -1403,7 +1403,7 @@ namespace OneFSServices
                         }
                         if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.ParticipantInformation != null)
                         {
-                            accountInfoResult.participant.contactInformation = new IndividualInformation();
+                            accountInfoResult.participant.contactInformation = new Obvifen.MMS.Entities.Participant.IndividualInformation();
                             this.BuildParticpantInformationField(accountInfoResult.participant.contactInformation, oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.ParticipantInformation);
                         }
                     }
@@ -1411,7 +1411,7 @@ namespace OneFSServices
                     //PointBalance Info
                     if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantPointBalances != null && oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantPointBalances.Length > 0)
                     {
-                        accountInfoResult.participant.pointBalance = new ParticipantPointBalance();
+                        accountInfoResult.participant.pointBalance = new Obvifen.MMS.Entities.PointsBank.ParticipantPointBalance();
                         float value;
                         // The rate is parsed with float.TryParse under the current culture. A null
                         // or unparsable rate becomes null instead of failing the call, and only
@@ -1481,7 +1481,7 @@ namespace OneFSServices
                 if (oneFSResponse.Success && oneFSResponse.ParticipantConfigurationResponses != null && oneFSResponse.ParticipantConfigurationResponses.Length > 0 && oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration != null && oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics != null && oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification != null && oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.ParticipantInformation != null)
                 {
                     demographicsResult.participant = new Obvifen.MMS.Entities.PointsBank.Participant();
-                    demographicsResult.participant.contactInformation = new IndividualInformation();
+                    demographicsResult.participant.contactInformation = new Obvifen.MMS.Entities.Participant.IndividualInformation();
                     this.BuildParticpantInformationField(demographicsResult.participant.contactInformation, oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.ParticipantInformation);
                 }
 
@@ -1532,7 +1532,7 @@ namespace OneFSServices
                     // The participant is replaced with one that carries only the point balance,
                     // and only when at least one balance entry is returned.
                     pointBalanceResult.participant = new Participant();
-                    pointBalanceResult.participant.pointBalance = new ParticipantPointBalance();
+                    pointBalanceResult.participant.pointBalance = new Obvifen.MMS.Entities.PointsBank.ParticipantPointBalance();
                     pointBalanceResult.participant.pointBalance.pointConversionRate = (float.TryParse(oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantPointBalances[0].DollarsPerPointConversionRate, out float value)) ? value : (float?)null;
 
                     pointBalanceResult.participant.pointBalance.pointBalance = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantPointBalances[0].PointBalance;
@@ -1794,14 +1794,14 @@ namespace OneFSServices
         /// </summary>
         /// <param name="participantInformation">IndividualInformation object</param>
         /// <param name="oneFSParticipantInformation">IndividualInformation from 1FS response</param> 
-        private void BuildParticpantInformationField(IndividualInformation participantInformation, OneFSTokenService.IndividualInformation oneFSParticipantInformation)
+        private void BuildParticpantInformationField(Obvifen.MMS.Entities.Participant.IndividualInformation participantInformation, OneFSServices.IndividualInformation oneFSParticipantInformation)
         {
             try
             {
                 // Name parts are copied even when they are null. Email and phone numbers are set
                 // only when ContactInformation is present.
-                participantInformation.contactInformation = new ParticipantDemographics();
-                participantInformation.contactInformation.contactName = new ContactName();
+                participantInformation.contactInformation = new Obvifen.MMS.Entities.Participant.ParticipantDemographics();
+                participantInformation.contactInformation.contactName = new Obvifen.MMS.Entities.Participant.ContactName();
 
                 participantInformation.contactInformation.contactName.firstName = oneFSParticipantInformation.FirstName;
                 participantInformation.contactInformation.contactName.middleInitial = oneFSParticipantInformation.MiddleInitial;
@@ -1813,28 +1813,28 @@ namespace OneFSServices
                     // The number list is created whenever ContactInformation exists, so it can be
                     // empty. Blank or whitespace numbers are skipped, and the order is always Day,
                     // Night, Fax.
-                    participantInformation.contactInformation.contactNumbers = new System.Collections.ObjectModel.Collection<ContactNumber>();
+                    participantInformation.contactInformation.contactNumbers = new System.Collections.ObjectModel.Collection<Obvifen.MMS.Entities.Participant.ContactNumber>();
                     if (!String.IsNullOrWhiteSpace(oneFSParticipantInformation.ContactInformation.PhoneNumberDay))
                     {
-                        participantInformation.contactInformation.contactNumbers.Add(new ContactNumber() { phoneType = PhoneType.Day, phoneNumber = oneFSParticipantInformation.ContactInformation.PhoneNumberDay });
+                        participantInformation.contactInformation.contactNumbers.Add(new Obvifen.MMS.Entities.Participant.ContactNumber() { phoneType = PhoneType.Day, phoneNumber = oneFSParticipantInformation.ContactInformation.PhoneNumberDay });
                     }
                     if (!String.IsNullOrWhiteSpace(oneFSParticipantInformation.ContactInformation.PhoneNumberNight))
                     {
-                        participantInformation.contactInformation.contactNumbers.Add(new ContactNumber() { phoneType = PhoneType.Night, phoneNumber = oneFSParticipantInformation.ContactInformation.PhoneNumberNight });
+                        participantInformation.contactInformation.contactNumbers.Add(new Obvifen.MMS.Entities.Participant.ContactNumber() { phoneType = PhoneType.Night, phoneNumber = oneFSParticipantInformation.ContactInformation.PhoneNumberNight });
                     }
                     if (!String.IsNullOrWhiteSpace(oneFSParticipantInformation.ContactInformation.PhoneNumberFax))
                     {
-                        participantInformation.contactInformation.contactNumbers.Add(new ContactNumber() { phoneType = PhoneType.Fax, phoneNumber = oneFSParticipantInformation.ContactInformation.PhoneNumberFax });
+                        participantInformation.contactInformation.contactNumbers.Add(new Obvifen.MMS.Entities.Participant.ContactNumber() { phoneType = PhoneType.Fax, phoneNumber = oneFSParticipantInformation.ContactInformation.PhoneNumberFax });
                     }
                 }
                 // addresses is assigned only when at least one address is returned, and the
                 // entries keep their source order.
                 if (oneFSParticipantInformation.Addresses != null && oneFSParticipantInformation.Addresses.Length > 0)
                 {
-                    participantInformation.contactInformation.addresses = new System.Collections.ObjectModel.Collection<Address>();
-                    foreach (OneFSTokenService.IndividualAddress address in oneFSParticipantInformation.Addresses)
+                    participantInformation.contactInformation.addresses = new System.Collections.ObjectModel.Collection<Obvifen.MMS.Entities.Participant.Address>();
+                    foreach (OneFSServices.IndividualAddress address in oneFSParticipantInformation.Addresses)
                     {
-                        Address adr = new Address();
+                        Obvifen.MMS.Entities.Participant.Address adr = new Obvifen.MMS.Entities.Participant.Address();
                         adr.addressLine1 = address.AddressLine1;
                         adr.addressLine2 = address.AddressLine2;
                         adr.addressNickName = address.AddressNickname;
