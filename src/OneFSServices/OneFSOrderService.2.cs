@@ -286,7 +286,7 @@ namespace OneFSServices
 
                         if (_1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.RelatedOrderNumbers != null)
                         {
-                            response.relatedOrderNumbers = new RelatedOrderNumbers();
+                            response.relatedOrderNumbers = new Obvifen.MMS.Entities.Order.RelatedOrderNumbers();
                             response.relatedOrderNumbers.OriginalObvifenOrderNumber = _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.RelatedOrderNumbers.OriginalObvifenOrderNumber;
                             // The RMA list is always created once related numbers exist, so
                             // callers get an empty collection rather than null when 1FS sends

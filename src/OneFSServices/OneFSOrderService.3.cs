@@ -33,19 +33,19 @@ namespace OneFSServices
 		/// </summary>
 		/// <param name="response"></param>
 		/// <param name="_1FSresponse"></param>
-		private void PopulateOrderStatusExtendedDetailResponse(OrderStatusExtendedSearchResult response, OE1FSOrderStatusExtendedService.OrderStatusesExtendedResponse _1FSresponse, ApplicationData appData)
+		private void PopulateOrderStatusExtendedDetailResponse(OrderStatusExtendedSearchResult response, OneFSServices.OrderStatusesExtendedResponse _1FSresponse, ApplicationData appData)
 		{
 
 			try
 			{
-				response.orderStatusExtendedDetails = new Collection<OrderStatusExtendedDetail>();
+				response.orderStatusExtendedDetails = new Collection<Obvifen.MMS.Entities.Order.OrderStatusExtendedDetail>();
 
 				// Only the first entry of OrderStatusExtendedResponses is mapped, and a null or
 				// empty array throws here. The detail collection is replaced on every call, so
 				// earlier contents are dropped.
 				foreach (var _1FSOrderStatusExtendedResult in _1FSresponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults)
 				{
-					var orderStatusExtendedDetail = new OrderStatusExtendedDetail
+					var orderStatusExtendedDetail = new Obvifen.MMS.Entities.Order.OrderStatusExtendedDetail
 					{
 						clientOrderNumber = _1FSOrderStatusExtendedResult.OrderStatusExtendedInfo.OrderStatusExtendedDetail.ClientOrderNumber,
 						externalMerchantOrderNumber = String.Empty,
@@ -62,10 +62,10 @@ namespace OneFSServices
 					// left as the entity's default rather than an empty collection.
 					if (_1FSOrderStatusExtendedResult.OrderStatusExtendedInfo.OrderStatusExtendedDetail.orderParameters != null && _1FSOrderStatusExtendedResult.OrderStatusExtendedInfo.OrderStatusExtendedDetail.orderParameters.Count() > 0)
 					{
-						orderStatusExtendedDetail.orderStatusExtendedDetailCustomizations = new Collection<CustomParameter>(); 
+						orderStatusExtendedDetail.orderStatusExtendedDetailCustomizations = new Collection<Obvifen.MMS.Entities.Common.CustomParameter>(); 
 						foreach (var item in _1FSOrderStatusExtendedResult.OrderStatusExtendedInfo.OrderStatusExtendedDetail.orderParameters)
 						{
-							var customParameter = new CustomParameter()
+							var customParameter = new Obvifen.MMS.Entities.Common.CustomParameter()
 							{
 								parameterGroup = item.ParameterGroup,
 								parameterCategory = item.ParameterCategory,
@@ -85,7 +85,7 @@ namespace OneFSServices
 
 					// Line statuses are always set to a collection, even when there are no ship-to
 					// groups, so it is empty rather than missing.
-					orderStatusExtendedDetail.orderLineStatusesExtended = new Collection<OrderLineStatusExtended>();
+					orderStatusExtendedDetail.orderLineStatusesExtended = new Collection<Obvifen.MMS.Entities.Order.OrderLineStatusExtended>();
 
 					
 
@@ -93,14 +93,15 @@ namespace OneFSServices
 					{
 						foreach (var shipToGroupStatusExtended in _1FSOrderStatusExtendedResult.OrderStatusExtendedInfo.OrderStatusExtendedDetail.ShipToGroupStatusesExtended)
 						{
-							// Each pass of this outer loop reads the line statuses of the first
-							// ship-to group only, whichever group it is on. The address and
-							// contact come from the current group. With N groups, each line of
-							// group 0 is added N times, each copy carrying a different group's
-							// address.
-							foreach (var _1FSOrderLineStatusExtended in _1FSOrderStatusExtendedResult.OrderStatusExtendedInfo.OrderStatusExtendedDetail.ShipToGroupStatusesExtended[0].OrderLineStatusExtended)
+							// Each ship-to group contributes its own line statuses, carrying that
+							// group's address and contact. A group without lines adds none.
+							if (shipToGroupStatusExtended.OrderLineStatusExtended == null)
 							{
-								var orderLineStatusExtended = new OrderLineStatusExtended
+								continue;
+							}
+							foreach (var _1FSOrderLineStatusExtended in shipToGroupStatusExtended.OrderLineStatusExtended)
+							{
+								var orderLineStatusExtended = new Obvifen.MMS.Entities.Order.OrderLineStatusExtended
 								{
 									obvifenOrderLineNumber = Convert.ToInt32(_1FSOrderLineStatusExtended.ObvifenOrderLineNumber),
 									obvifenOrderLineLevelNumber = Convert.ToInt32(_1FSOrderLineStatusExtended.ObvifenOrderLineLevelNumber),
@@ -146,10 +147,10 @@ namespace OneFSServices
 									middleInitial = shipToGroupStatusExtended.ShipToInformation.MiddleInitial
 								};
 
-								var participantDemographics = new ParticipantDemographics();
+								var participantDemographics = new Obvifen.MMS.Entities.Participant.ParticipantDemographics();
 
 								#region Fill Missing LineLevel ShipToInformation n IndividualInformation Nodes
-								orderLineStatusExtended.shipToInformation = new IndividualInformation();
+								orderLineStatusExtended.shipToInformation = new Obvifen.MMS.Entities.Participant.IndividualInformation();
 								participantDemographics.addresses = new Collection<Address>();
 								
 								// Add Addresses
@@ -193,12 +194,12 @@ namespace OneFSServices
 								#endregion Fill Missing LineLevel ShipToInformation n IndividualInformation Nodes
 
 								// Order Line Shipping Info
-								orderLineStatusExtended.orderItemShippingInfo = new Collection<OrderItemShippingInfo>();
+								orderLineStatusExtended.orderItemShippingInfo = new Collection<Obvifen.MMS.Entities.Order.OrderItemShippingInfo>();
 								// Only the first shipping record is mapped, even if there are
 								// several shipments. A non-null but empty array throws.
 								if (_1FSOrderLineStatusExtended.OrderItemShippingInfos != null)
 								{
-									var orderItemShippingInfo = new OrderItemShippingInfo { 
+									var orderItemShippingInfo = new Obvifen.MMS.Entities.Order.OrderItemShippingInfo { 
 										actualQuantityShipped =  _1FSOrderLineStatusExtended.OrderItemShippingInfos[0].ActualQuantityShipped,
 										serialNumber = _1FSOrderLineStatusExtended.OrderItemShippingInfos[0].SerialNumber,
 										shippedDate = _1FSOrderLineStatusExtended.OrderItemShippingInfos[0].ShippedDate,
@@ -230,23 +231,22 @@ namespace OneFSServices
 
 								if (_1FSOrderLineStatusExtended.ReturnOrderItemDetail != null)
 								{
-										var returnOrderItemDetail = new ReturnOrderItemDetail
+										var returnOrderItemDetail = new Obvifen.MMS.Entities.Order.ReturnOrderItemDetail
 										{
 											originalObvifenLineLevelNumber = _1FSOrderLineStatusExtended.ReturnOrderItemDetail.OriginalObvifenLineLevelNumber,
 											originalClientOrderLineNumber = _1FSOrderLineStatusExtended.ReturnOrderItemDetail.OriginalClientOrderLineNumber,
 											originalObvifenLineNumber = _1FSOrderLineStatusExtended.ReturnOrderItemDetail.OriginalObvifenLineNumber
 										};
-
-
+										orderLineStatusExtended.returnOrderItemDetail = returnOrderItemDetail;
 								}
 
 								//OrderLineParameters Fill
 								if (_1FSOrderLineStatusExtended.OrderLineInfo != null && _1FSOrderLineStatusExtended.OrderLineInfo.Length != 0)
 								{
-									orderLineStatusExtended.orderLineParameters = new Collection<OrderLineParameter>();
+									orderLineStatusExtended.orderLineParameters = new Collection<Obvifen.MMS.Entities.Order.OrderLineParameter>();
 									foreach (var orderLineInfo in _1FSOrderLineStatusExtended.OrderLineInfo)
 									{
-										OrderLineParameter orderLineParameter = new OrderLineParameter();
+										Obvifen.MMS.Entities.Order.OrderLineParameter orderLineParameter = new Obvifen.MMS.Entities.Order.OrderLineParameter();
 										orderLineParameter.category = orderLineInfo.category;
 										orderLineParameter.description = orderLineInfo.description;
 										orderLineParameter.group = orderLineInfo.group;
@@ -287,7 +287,7 @@ namespace OneFSServices
 		/// <param name="response"></param>
 		/// <param name="_1FSresponse"></param>
 		
-		private void PopulateServiceStatusResponse(OrderStatusExtendedSearchResult response, OE1FSOrderStatusExtendedService.OrderStatusesExtendedResponse _1FSresponse)
+		private void PopulateServiceStatusResponse(OrderStatusExtendedSearchResult response, OneFSServices.OrderStatusesExtendedResponse _1FSresponse)
 		{
 			
 			try
@@ -620,7 +620,7 @@ namespace OneFSServices
 								if (orderPaymentRecord.paymentCustomCodes != null)
 								{
 									List<OE1FSUniversalOrderService.NameValueParameter> _1FSnameValues = new List<OE1FSUniversalOrderService.NameValueParameter>();
-									foreach (NameValueParameter paymentCustomCodes in orderPaymentRecord.paymentCustomCodes)
+									foreach (Obvifen.MMS.Entities.Common.NameValueParameter paymentCustomCodes in orderPaymentRecord.paymentCustomCodes)
 									{
 										OE1FSUniversalOrderService.NameValueParameter _1FSnameValue = new OE1FSUniversalOrderService.NameValueParameter();
 										BuildNameValueParameterFieldForRequest(_1FSnameValue, paymentCustomCodes);
@@ -632,7 +632,7 @@ namespace OneFSServices
 								if (orderPaymentRecord.paymentCustomParameters != null)
 								{
 									List<OE1FSUniversalOrderService.CustomParameter> _1FScustomParameters = new List<OE1FSUniversalOrderService.CustomParameter>();
-									foreach (CustomParameter paymentCustomParameter in orderPaymentRecord.paymentCustomParameters)
+									foreach (Obvifen.MMS.Entities.Common.CustomParameter paymentCustomParameter in orderPaymentRecord.paymentCustomParameters)
 									{
 										OE1FSUniversalOrderService.CustomParameter _1FScustomParameter = new OE1FSUniversalOrderService.CustomParameter();
 										BuildCustomParameterFieldForRequest(_1FScustomParameter, paymentCustomParameter);

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 
 using OE1FSUniversalOrderService;
 using System.ServiceModel;
-using OE1FSCheckAvailabilityService;
 using System.Collections.ObjectModel;
 
 namespace OneFSServices
@@ -294,7 +293,7 @@ namespace OneFSServices
                                     orderLineStatusToBeReturned.orderLineTotalQuantity = singleOrderLineStatus.OrderLineTotalQuantity;
                                     orderLineStatusToBeReturned.effectiveOrderLineTotalQuantity = singleOrderLineStatus.EffectiveOrderLineTotalQuantity;
                                     orderLineStatusToBeReturned.backOrderedQuantity = singleOrderLineStatus.BackOrderedQuantity;
-                                    orderLineStatusToBeReturned.inWareHouseQuantity = singleOrderLineStatus.BackOrderedQuantity;
+                                    orderLineStatusToBeReturned.inWareHouseQuantity = singleOrderLineStatus.InWareHouseQuantity;
                                     orderLineStatusToBeReturned.canceledQuantity = singleOrderLineStatus.CanceledQuantity;
                                     orderLineStatusToBeReturned.orderLinePriceTotal = singleOrderLineStatus.OrderLinePriceTotal;
                                     orderLineStatusToBeReturned.requestedShipMethod = singleOrderLineStatus.RequestedShipMethod;
@@ -384,8 +383,8 @@ namespace OneFSServices
                                         // carry one.
                                         orderLineStatusToBeReturned.returnOrderItemDetail = new Orders.ReturnOrderItemDetail();
                                         orderLineStatusToBeReturned.returnOrderItemDetail.originalClientOrderLineNumber = singleOrderLineStatus.ReturnOrderItemDetail.OriginalClientOrderLineNumber;
-                                        orderLineStatusToBeReturned.returnOrderItemDetail.originalObvifenLineLevelNumber = singleOrderLineStatus.ReturnOrderItemDetail.OriginalClientOrderLineNumber;
-                                        orderLineStatusToBeReturned.returnOrderItemDetail.originalObvifenLineNumber = singleOrderLineStatus.ReturnOrderItemDetail.OriginalClientOrderLineNumber;
+                                        orderLineStatusToBeReturned.returnOrderItemDetail.originalObvifenLineLevelNumber = singleOrderLineStatus.ReturnOrderItemDetail.OriginalObvifenLineLevelNumber;
+                                        orderLineStatusToBeReturned.returnOrderItemDetail.originalObvifenLineNumber = singleOrderLineStatus.ReturnOrderItemDetail.OriginalObvifenLineNumber;
                                     }
 
                                     // Adds the fully built line to its group only after all

@@ -252,7 +252,14 @@ namespace OneFSServices
 
                                     foreach (Obvifen.MMS.Entities.Common.NameValueParameter nvPair in updateOrderLine.itemCustomizations)
                                     {
+                                        NameValueParameter itemCustomization = new NameValueParameter();
+                                        itemCustomization.ParameterName = nvPair.parameterName;
+                                        itemCustomization.ParameterValue = nvPair.parameterValue;
+                                        itemCustomizations.Add(itemCustomization);
                                     }
+
+                                    oneFSOrderLineUpdate.ItemCustomizations = itemCustomizations.ToArray();
+                                    itemCustomizations = null;
                                 }
 
                                 #endregion
@@ -543,7 +550,7 @@ namespace OneFSServices
                     {
                         marsResponse.updateOrderErrorRecords = new System.Collections.ObjectModel.Collection<Obvifen.MMS.Entities.Core.ErrorRecord>();
 
-                        foreach (OE1FSUniversalOrderService.ErrorRecord oneFSErrorRecord in oneFSResponse.UpdateOrderErrorRecords)
+                        foreach (OneFSServices.ErrorRecord oneFSErrorRecord in oneFSResponse.UpdateOrderErrorRecords)
                         {
                             Obvifen.MMS.Entities.Core.ErrorRecord errorRecord = new Obvifen.MMS.Entities.Core.ErrorRecord();
 
@@ -561,7 +568,7 @@ namespace OneFSServices
                     {
                         marsResponse.updateOrderResponses = new System.Collections.ObjectModel.Collection<Obvifen.MMS.Entities.Order.UpdateOrderResponse>();
 
-                        foreach (OE1FSUniversalOrderService.UpdateOrderResponse oneFSUpdateOrderResponse in oneFSResponse.UpdateOrderResponses)
+                        foreach (OneFSServices.UpdateOrderResponse oneFSUpdateOrderResponse in oneFSResponse.UpdateOrderResponses)
                         {
                             Obvifen.MMS.Entities.Order.UpdateOrderResponse updateOrderResponse = new Obvifen.MMS.Entities.Order.UpdateOrderResponse();
                             // The bool is turned into the string "True" or "False" through
@@ -576,7 +583,7 @@ namespace OneFSServices
                             {
                                 updateOrderResponse.updateOrderErrorRecords = new System.Collections.ObjectModel.Collection<Obvifen.MMS.Entities.Core.ErrorRecord>();
 
-                                foreach (OE1FSUniversalOrderService.ErrorRecord oneFSErrorRecord in oneFSUpdateOrderResponse.UpdateOrderErrorRecords)
+                                foreach (OneFSServices.ErrorRecord oneFSErrorRecord in oneFSUpdateOrderResponse.UpdateOrderErrorRecords)
                                 {
                                     Obvifen.MMS.Entities.Core.ErrorRecord errorRecord = new Obvifen.MMS.Entities.Core.ErrorRecord();
 
@@ -642,7 +649,7 @@ namespace OneFSServices
                                         // these return-order errors.
                                         marsResponse.status = new Obvifen.MMS.Entities.Core.ServiceStatus();
                                         marsResponse.status.DetailedMessage = new Collection<string>();
-                                        foreach (OE1FSUniversalOrderService.ErrorRecord oneFSErrorRecord in oneFSUpdateOrderResponse.ReturnOrderResponse.OrderEntryErrorRecords)
+                                        foreach (OneFSServices.ErrorRecord oneFSErrorRecord in oneFSUpdateOrderResponse.ReturnOrderResponse.OrderEntryErrorRecords)
                                         {
                                             Obvifen.MMS.Entities.Core.ErrorRecord errorRecord = new Obvifen.MMS.Entities.Core.ErrorRecord();
 

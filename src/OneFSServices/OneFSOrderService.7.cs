@@ -3,7 +3,7 @@ namespace OneFSServices
 	using System;
 	using Obvifen.MMS.Entities.Common;
 	using MarsFramework.Interfaces;
-	using Order = Obvifen.MMS.Entities.Order;
+	using Orders = Obvifen.MMS.Entities.Order;
 	using Obvifen.MMS.Entities.Core;
 	using Obvifen.MMS.Entities.Participant;
 	using Obvifen.MMS.Entities.Order;
@@ -103,7 +103,7 @@ namespace OneFSServices
 				// order numbers, if any, are filled in, and orderStatusDetail stays null.
 				if (oneFSOrderStatusInfo.OrderStatusDetail != null)
 				{
-					orderStatusInfo.orderStatusDetail = new Order.OrderEntryOrderStatusDetail();
+					orderStatusInfo.orderStatusDetail = new Orders.OrderEntryOrderStatusDetail();
 					orderStatusInfo.orderStatusDetail.obvifenOrderNumber = oneFSOrderStatusInfo.OrderStatusDetail.ObvifenOrderNumber;
 					orderStatusInfo.orderStatusDetail.clientOrderNumber = oneFSOrderStatusInfo.OrderStatusDetail.ClientOrderNumber;
 					orderStatusInfo.orderStatusDetail.orderMerchant = oneFSOrderStatusInfo.OrderStatusDetail.OrderMerchant;
@@ -211,7 +211,7 @@ namespace OneFSServices
 									orderLine.orderLineTotalQuantity = orderLineStatus.OrderLineTotalQuantity;
 									orderLine.effectiveOrderLineTotalQuantity = orderLineStatus.EffectiveOrderLineTotalQuantity;
 									orderLine.backOrderedQuantity = orderLineStatus.BackOrderedQuantity;
-									orderLine.inWareHouseQuantity = orderLineStatus.BackOrderedQuantity;
+									orderLine.inWareHouseQuantity = orderLineStatus.InWareHouseQuantity;
 									orderLine.canceledQuantity = orderLineStatus.CanceledQuantity;
 									orderLine.orderLinePriceTotal = orderLineStatus.OrderLinePriceTotal;
 									orderLine.requestedShipMethod = orderLineStatus.RequestedShipMethod;
@@ -298,8 +298,8 @@ namespace OneFSServices
 									{
 										orderLine.returnOrderItemDetail = new Obvifen.MMS.Entities.Order.ReturnOrderItemDetail();
 										orderLine.returnOrderItemDetail.originalClientOrderLineNumber = orderLineStatus.ReturnOrderItemDetail.OriginalClientOrderLineNumber;
-										orderLine.returnOrderItemDetail.originalObvifenLineLevelNumber = orderLineStatus.ReturnOrderItemDetail.OriginalClientOrderLineNumber;
-										orderLine.returnOrderItemDetail.originalObvifenLineNumber = orderLineStatus.ReturnOrderItemDetail.OriginalClientOrderLineNumber;
+										orderLine.returnOrderItemDetail.originalObvifenLineLevelNumber = orderLineStatus.ReturnOrderItemDetail.OriginalObvifenLineLevelNumber;
+										orderLine.returnOrderItemDetail.originalObvifenLineNumber = orderLineStatus.ReturnOrderItemDetail.OriginalObvifenLineNumber;
 									}
 									shipToGroup.orderLineStatuses.Add(orderLine);
 								}

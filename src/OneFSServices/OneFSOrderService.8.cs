@@ -663,7 +663,7 @@ namespace OneFSServices
                     if (request.shipToGroups[0].inventoryOrderItems != null && request.shipToGroups[0].inventoryOrderItems.Count > 0)
                     {
                         List<InventoryItem> _1FSinventoryItems = new List<InventoryItem>();
-                        foreach (BaseOrderItem i in request.shipToGroups[0].inventoryOrderItems)
+                        foreach (Obvifen.MMS.Entities.Order.BaseOrderItem i in request.shipToGroups[0].inventoryOrderItems)
                         {
                             InventoryItem _1FSinventoryItem = new InventoryItem();
                             _1FSinventoryItem.CatalogItemNumber = i.obvifenCatalogItemNumber;

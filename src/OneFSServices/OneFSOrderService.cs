@@ -552,6 +552,7 @@ namespace OneFSServices
                             returnOrderItemDetail.originalObvifenLineLevelNumber = _1FSOrderLineStatus.ReturnOrderItemDetail.OriginalObvifenLineLevelNumber;
                             returnOrderItemDetail.originalClientOrderLineNumber = _1FSOrderLineStatus.ReturnOrderItemDetail.OriginalClientOrderLineNumber;
                             returnOrderItemDetail.originalObvifenLineNumber = _1FSOrderLineStatus.ReturnOrderItemDetail.OriginalObvifenLineNumber;
+                            orderLineStatus.returnOrderItemDetail = returnOrderItemDetail;
                         }
 
                         response.orderStatusDetail.orderLineStatuses.Add(orderLineStatus);

@@ -724,6 +724,8 @@ namespace OneFSServices {
         
         private BillableComponent[] orderLinePartialRefundBillableComponentsField;
         
+        private NameValueParameter[] itemCustomizationsField;
+        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ObvifenOrderLineNumber {
             get {
@@ -821,6 +823,16 @@ namespace OneFSServices {
             }
             set {
                 this.orderLinePartialRefundBillableComponentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ItemCustomizations", IsNullable=true)]
+        public NameValueParameter[] ItemCustomizations {
+            get {
+                return this.itemCustomizationsField;
+            }
+            set {
+                this.itemCustomizationsField = value;
             }
         }
     }

@@ -251,6 +251,7 @@ namespace Obvifen.MMS.Entities.Order
         public int returnReceivedQuantity { get; set; }
         public IndividualInformation shipToInformation { get; set; }
         public Collection<OrderItemShippingInfo> orderItemShippingInfo { get; set; }
+        public ReturnOrderItemDetail returnOrderItemDetail { get; set; }
     }
 
     public class OrderStatusDetail
@@ -330,6 +331,7 @@ namespace Obvifen.MMS.Entities.Order
         public bool isOrderLineCancellable { get; set; }
         public IndividualInformation shipToInformation { get; set; }
         public Collection<OrderItemShippingInfo> orderItemShippingInfo { get; set; }
+        public ReturnOrderItemDetail returnOrderItemDetail { get; set; }
         public Collection<OrderLineParameter> orderLineParameters { get; set; }
     }
 

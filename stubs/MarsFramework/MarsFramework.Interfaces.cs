@@ -2,6 +2,7 @@
 // OneFSServices adapter classes expose. Not the real framework.
 using MarsFramework.Entities;
 using Obvifen.MMS.Entities.Catalog;
+using Obvifen.MMS.Entities.Order;
 using Obvifen.MMS.Entities.Participant;
 using Obvifen.MMS.Entities.PointsBank;
 
@@ -24,6 +25,13 @@ namespace MarsFramework.Interfaces
 
     public interface IOrderImpl
     {
+        SubmitOrdersSearchResult SubmitOrders(ImplementationDataObject data);
+        UpdateOrdersSearchResult UpdateOrders(ImplementationDataObject data);
+        CancelOrdersSearchResult CancelOrders(ImplementationDataObject data);
+        UpdatePendingFraudOrderSearchResult UpdatePendingFraudOrder(ImplementationDataObject data);
+        OrderLinePricingSearchResult OrderLinePricing(ImplementationDataObject data);
+        OrderStatusSearchResult OrderStatus(ImplementationDataObject data);
+        OrderStatusExtendedSearchResult OrderStatusExtended(ImplementationDataObject data);
     }
 
     public interface ICatalogImpl

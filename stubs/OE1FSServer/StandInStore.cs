@@ -177,11 +177,34 @@ namespace OE1FSServer
 
         /// <summary>
         /// The fault for an operation of the contracts that the adapter never calls (or that a
-        /// later issue adds).
+        /// later issue adds): a plain fault whose reason says so. (See StandInFaults for how it
+        /// reaches the client under Mono.)
         /// </summary>
         public static FaultException NotServed(string operation)
         {
-            return new FaultException(new FaultReason("The 1FS stand-in does not serve " + operation + "."), new FaultCode("NotServed"));
+            return new FaultException(new FaultReason(NotServedMessage(operation)), new FaultCode("NotServed"));
+        }
+
+        /// <summary>
+        /// The same fault for the OE1FSWebService contract, typed with the contract's declared
+        /// fault detail, so the adapter reads the message as the partner's public message.
+        /// </summary>
+        public static FaultException<OneFSServices.WebServiceException> NotServedWebService(string operation)
+        {
+            string message = NotServedMessage(operation);
+            var detail = new OneFSServices.WebServiceException
+            {
+                serverException = false,
+                exceptionType = "NotServed",
+                exceptionMessage = message,
+                publicMessage = message,
+            };
+            return new FaultException<OneFSServices.WebServiceException>(detail, new FaultReason(message), new FaultCode("NotServed"));
+        }
+
+        public static string NotServedMessage(string operation)
+        {
+            return "The 1FS stand-in does not serve " + operation + ".";
         }
     }
 

@@ -1,0 +1,68 @@
+using Obvifen.MMS.Entities.Core;
+using Obvifen.MMS.Entities.Order;
+using System.Collections.Generic;
+
+namespace OneFSServices.Utilities
+{
+    /// <summary>
+    /// Builds a pending-fraud-order reply that starts with an empty status, and fills that status
+    /// from coded error messages.
+    /// </summary>
+    public class UpdatePendingFraudOrderResponseHelper : IErrorHandler
+    {
+        public UpdatePendingFraudOrderSearchResult Response { get; set; }
+
+        public UpdatePendingFraudOrderResponseHelper()
+        {
+            this.Initialize(null);
+        }
+
+        /// <summary>
+        /// The request is not read. Calling this again discards the previous Response.
+        /// </summary>
+        public void Initialize(UpdatePendingFraudOrderSearchOptions request)
+        {
+            Response = new UpdatePendingFraudOrderSearchResult();
+            Response.status = new ServiceStatus();
+        }
+
+        /// <summary>
+        /// Expects "code|detail|summary". A non-numeric code gives StatusCode 0. Example:
+        /// "402|The required field {RequiredFieldName} is missing.|Missing Required Field" with
+        /// RequiredFieldName=ClientIdentifier gives detail "The required field ClientIdentifier is
+        /// missing.".
+        /// </summary>
+        public void AppendError(string errorMessage, Dictionary<string, string> parameters)
+        {
+            int statusCode = 0;
+            string desc = string.Empty;
+            if (Response.status == null)
+            {
+                Response.status = new ServiceStatus();
+            }
+            var errorParts = errorMessage.Split('|');
+            if (errorParts.Length > 0)
+            {
+                Response.status.StatusCode = int.TryParse(errorParts[0], out statusCode) ? statusCode : 0;
+                desc = errorParts[1];
+                foreach (KeyValuePair<string, string> param in parameters)
+                {
+                    // The key is matched without braces, and the braces are stripped afterwards.
+                    desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
+                    desc = desc.Replace("{", "");
+                    desc = desc.Replace("}", "");
+                }
+
+                // A fresh collection each call, so only the last detail survives.
+                Response.status.DetailedMessage = new System.Collections.ObjectModel.Collection<string>();
+                Response.status.DetailedMessage.Add(desc);
+                Response.status.StatusMessage = errorParts[2];
+            }
+        }
+
+        public void AppendError(ServiceStatus serviceStatus)
+        {
+            Response.status = serviceStatus;
+        }
+    }
+}
