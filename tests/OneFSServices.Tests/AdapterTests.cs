@@ -2,8 +2,11 @@ using MarsFramework;
 using MarsFramework.Entities;
 using Obvifen.MMS.Entities.Catalog;
 using Xunit;
+using OneFSCatalogService = OneFSServices.OneFSCatalogService;
+using OneFSParticipantService = OneFSServices.OneFSParticipantService;
+using OneFSPointsBankService = OneFSServices.OneFSPointsBankService;
 
-namespace OneFSServices.Tests
+namespace OneFS.Tests
 {
     /// <summary>Operations that answer without the partner service.</summary>
     public class AdapterTests

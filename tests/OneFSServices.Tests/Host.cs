@@ -4,7 +4,7 @@ using MarsFramework.Entities;
 using Obvifen.MMS.Entities.Core;
 using Obvifen.MMS.Entities.Performance;
 
-namespace OneFSServices.Tests
+namespace OneFS.Tests
 {
     /// <summary>Joins a call as the host does: application data, an event and the method data.</summary>
     internal static class Host
