@@ -58,10 +58,15 @@ namespace OE1FSServer
     /// <summary>
     /// Picks the operation by the name of the request's body element instead of by its action.
     /// The universal order contract gives all its operations the action "", so the action alone
-    /// cannot tell them apart (Mono then picks none).
+    /// cannot tell them apart (Mono then picks none). Mono dispatches the message it received,
+    /// whatever the selector hands back through its ref parameter, so the selector must not read
+    /// the body itself: a message inspector, which runs first and whose replacement Mono keeps,
+    /// buffers the message and notes the element's name in a message property for the selector.
     /// </summary>
-    internal sealed class BodyElementOperationSelector : IEndpointBehavior, IDispatchOperationSelector
+    internal sealed class BodyElementOperationSelector : IEndpointBehavior, IDispatchOperationSelector, IDispatchMessageInspector
     {
+        private const string BodyElementProperty = "OE1FSServer.BodyElement";
+
         private readonly Dictionary<string, string> operationsByElement = new Dictionary<string, string>(StringComparer.Ordinal);
 
         public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
@@ -72,10 +77,30 @@ namespace OE1FSServer
                 string element = request.Body.WrapperName ?? (request.Body.Parts.Count > 0 ? request.Body.Parts[0].Name : operation.Name);
                 operationsByElement[element] = operation.Name;
             }
+            endpointDispatcher.DispatchRuntime.MessageInspectors.Add(this);
             endpointDispatcher.DispatchRuntime.OperationSelector = this;
         }
 
+        public object AfterReceiveRequest(ref Message request, IClientChannel channel, InstanceContext instanceContext)
+        {
+            string element = BodyElement(ref request);
+            request.Properties[BodyElementProperty] = element;
+            return null;
+        }
+
+        public void BeforeSendReply(ref Message reply, object correlationState)
+        {
+        }
+
         public string SelectOperation(ref Message message)
+        {
+            // Where the inspector has not run first (so not under Mono), read the body here.
+            string element = message.Properties.TryGetValue(BodyElementProperty, out object noted) ? noted as string : BodyElement(ref message);
+            return element != null && operationsByElement.TryGetValue(element, out string operation) ? operation : string.Empty;
+        }
+
+        /// <summary>The body element's local name; replaces the message with a fresh copy.</summary>
+        private static string BodyElement(ref Message message)
         {
             MessageBuffer buffer = message.CreateBufferedCopy(int.MaxValue);
             message = buffer.CreateMessage();
@@ -88,7 +113,7 @@ namespace OE1FSServer
                 using (XmlDictionaryReader reader = copy.GetReaderAtBodyContents())
                 {
                     reader.MoveToContent();
-                    return operationsByElement.TryGetValue(reader.LocalName, out string operation) ? operation : string.Empty;
+                    return reader.LocalName;
                 }
             }
         }

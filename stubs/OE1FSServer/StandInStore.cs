@@ -1,6 +1,7 @@
 // Stand-in for the partner's 1FS web services: the state the stand-in services share. It holds
 // the participants and catalog read from the data files, and in memory the participant tokens,
 // mini tokens and redirect tokens it has issued. Every access to the token tables takes the lock.
+// The orders taken live in Orders (OrderBook), which has its own lock.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -42,6 +43,9 @@ namespace OE1FSServer
         public IReadOnlyList<CatalogItemRecord> CatalogItems { get; }
         public string RedirectUrl { get; }
         public TextWriter Log { get; }
+
+        /// <summary>The orders taken by the order operations, in memory (see OrderBook).</summary>
+        public OrderBook Orders { get; } = new OrderBook();
 
         public void Trace(string operation, string outcome)
         {
