@@ -35,7 +35,7 @@ namespace OneFSServices
                     map = new ErrorCodeMap();
                     this.PopulateErrorCodeObject(map);
 
-                    if (_1FSresponse.OrderStatusResponses[0].OrderStatusErrorRecords != null && _1FSresponse.OrderStatusResponses[0].OrderStatusErrorRecords.Length > 0)
+                    if (_1FSresponse.OrderStatusResponses != null && _1FSresponse.OrderStatusResponses.Length > 0 && _1FSresponse.OrderStatusResponses[0].OrderStatusErrorRecords != null && _1FSresponse.OrderStatusResponses[0].OrderStatusErrorRecords.Length > 0)
                     {
 
                         foreach (var item1 in map.ErrCdMappings)
@@ -66,6 +66,11 @@ namespace OneFSServices
                         response.status.DetailedMessage = new System.Collections.ObjectModel.Collection<string>();
                         response.status.DetailedMessage.Add("ErrorNumber:" + _1FSresponse.OrderStatusResponses[0].OrderStatusErrorRecords[0].ErrorNumber + "|ErrorDescription:" + _1FSresponse.OrderStatusResponses[0].OrderStatusErrorRecords[0].ErrorDescription + "|ErrorText:" + _1FSresponse.OrderStatusResponses[0].OrderStatusErrorRecords[0].ErrorText);
 
+                    }
+                    else
+                    {
+                        response.status.StatusCode = 102;
+                        response.status.StatusMessage = "Please re-check the OrderStatus Request.Data Validation with 1FS";
                     }
 
                 }
@@ -255,7 +260,7 @@ namespace OneFSServices
                     // that is absent, the order is accepted without the check.
                     if (parms != null && validateSubClient)
                     {
-                        if (_1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.OrderStatusExtendedDetail.ParticipantIdentification != null && _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.OrderStatusExtendedDetail.ParticipantIdentification.UniqueParticipantIdentifier != null && _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.OrderStatusExtendedDetail.ParticipantIdentification.UniqueParticipantIdentifier.UniqueClientIdentifier != null)
+                        if (_1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults != null && _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults.Any() && _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.OrderStatusExtendedDetail.ParticipantIdentification != null && _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.OrderStatusExtendedDetail.ParticipantIdentification.UniqueParticipantIdentifier != null && _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.OrderStatusExtendedDetail.ParticipantIdentification.UniqueParticipantIdentifier.UniqueClientIdentifier != null)
                         {
                             string subClient = _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.OrderStatusExtendedDetail.ParticipantIdentification.UniqueParticipantIdentifier.UniqueClientIdentifier.SubClient;
                             string product = _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.OrderStatusExtendedDetail.ParticipantIdentification.UniqueParticipantIdentifier.UniqueClientIdentifier.Product;
@@ -397,6 +402,28 @@ namespace OneFSServices
             }
             finally
             {
+                if (client != null)
+                {
+                    try
+                    {
+                        if (client.State == CommunicationState.Faulted)
+                        {
+                            client.Abort();
+                        }
+                        else
+                        {
+                            client.Close();
+                        }
+                    }
+                    catch (CommunicationException)
+                    {
+                        client.Abort();
+                    }
+                    catch (TimeoutException)
+                    {
+                        client.Abort();
+                    }
+                }
                 client = null;
                 _1FSrequest = null;
             }
