@@ -263,6 +263,11 @@ namespace OneFSServices
             }
             finally
             {
+                if (theClient != null)
+                {
+                    try { if (theClient.State == CommunicationState.Faulted) theClient.Abort(); else theClient.Close(); }
+                    catch { theClient.Abort(); }
+                }
                 theClient = null;
                 _1FSrequest = null;
             }
@@ -587,6 +592,11 @@ namespace OneFSServices
             }
             finally
             {
+                if (theClient != null)
+                {
+                    try { if (theClient.State == CommunicationState.Faulted) theClient.Abort(); else theClient.Close(); }
+                    catch { theClient.Abort(); }
+                }
                 theClient = null;
                 _1FSrequest = null;
             }
