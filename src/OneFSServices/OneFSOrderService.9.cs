@@ -223,6 +223,18 @@ namespace OneFSServices
 			}
 			finally
 			{
+				if (oneFSWebServiceClient != null)
+				{
+					if (oneFSWebServiceClient.State == CommunicationState.Faulted)
+					{
+						oneFSWebServiceClient.Abort();
+					}
+					else
+					{
+						try { oneFSWebServiceClient.Close(); }
+						catch { oneFSWebServiceClient.Abort(); }
+					}
+				}
 				oneFSWebServiceClient = null;
 				_1FSrequest = null;
 			}
