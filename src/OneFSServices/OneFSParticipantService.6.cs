@@ -689,6 +689,31 @@ namespace OneFSServices
                 GetParticipantConfigurationHelper.AppendError(ErrorFields.SUBSYTEM_EXCEPTION, new System.Collections.Generic.Dictionary<string, string>());
                 EventServiceHelper.MakeLogEntry("ProcessingError", providerEvent, ex, AppDomain.CurrentDomain.FriendlyName, Severity.Medium);
             }
+            finally
+            {
+                if (client != null)
+                {
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        try
+                        {
+                            client.Close();
+                        }
+                        catch (CommunicationException)
+                        {
+                            client.Abort();
+                        }
+                        catch (TimeoutException)
+                        {
+                            client.Abort();
+                        }
+                    }
+                }
+            }
             return oneFSParticipantConfigurationsResponse;
         }
         #endregion
