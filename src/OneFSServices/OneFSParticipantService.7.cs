@@ -99,6 +99,10 @@ namespace OneFSServices
                 GetParticipantConfigurationVerboseHelper.AppendError(ErrorFields.SUBSYTEM_EXCEPTION, new Dictionary<string, string>());
                 EventServiceHelper.MakeLogEntry("ProcessingError", providerEvent, exception, AppDomain.CurrentDomain.FriendlyName, Severity.Error);
             }
+            finally
+            {
+                CloseOrAbortClient(oneFSTokenWebServiceClient);
+            }
             // Callers should tell success from failure by the errors added to the helper, because
             // a failed call still returns a non-null empty response whenever line 37 has run.
             return oneFSParticipantConfigurationsResponse;
@@ -184,6 +188,10 @@ namespace OneFSServices
 
                 EventServiceHelper.MakeLogEntry("ProcessingError", providerEvent, exception, AppDomain.CurrentDomain.FriendlyName, Severity.Error);
             }
+            finally
+            {
+                CloseOrAbortClient(oneFSTokenWebServiceClient);
+            }
             // After line 103 has run, a failure returns an empty response object, not null.
             return oneFSParticipantConfigurationsResponse;
         }
@@ -264,6 +272,10 @@ namespace OneFSServices
 
                 EventServiceHelper.MakeLogEntry("ProcessingError", providerEvent, exception, AppDomain.CurrentDomain.FriendlyName, Severity.Error);
             }
+            finally
+            {
+                CloseOrAbortClient(oneFSTokenWebServiceClient);
+            }
             return oneFSParticipantLoginResponse;
         }
 
@@ -278,6 +290,7 @@ namespace OneFSServices
             // throws, the method returns null. After line 243, a failure returns an empty response
             // instead.
             ParticipantItemsResponse oneFSResponse = null;
+            OE1FSWebServiceClient oneFSWebServiceClient = null;
 
             try
             {
@@ -286,7 +299,7 @@ namespace OneFSServices
                 InitializeProviderEvent(this.marsEvent, "getParticipantItems", "1FS");
                 // This uses the "OE1FSWebService" endpoint configuration, not "OE1FSTokenService",
                 // so that name must also be configured.
-                OE1FSWebServiceClient oneFSWebServiceClient = new OE1FSWebServiceClient("OE1FSWebService");
+                oneFSWebServiceClient = new OE1FSWebServiceClient("OE1FSWebService");
                 oneFSResponse = new ParticipantItemsResponse();
 
                 EventServiceHelper.MakeLogEntry("Sending ParticipantItemsRequest to 1FS", providerEvent, AppDomain.CurrentDomain.FriendlyName, oneFSRequest);
@@ -340,6 +353,10 @@ namespace OneFSServices
                 GetParticipantItemsHelper.AppendError(ErrorFields.SUBSYTEM_EXCEPTION, new Dictionary<string, string>());
                 EventServiceHelper.MakeLogEntry("ProcessingError", providerEvent, exception, AppDomain.CurrentDomain.FriendlyName, Severity.Error);
             }
+            finally
+            {
+                CloseOrAbortClient(oneFSWebServiceClient);
+            }
             // The value is null if the failure happened before line 243, and an empty response if
             // it happened after. Callers should check for both, together with the errors in
             // GetParticipantItemsHelper.
@@ -356,11 +373,12 @@ namespace OneFSServices
             // The value starts at null, so a failure during setup returns null rather than an
             // empty response.
             OE1FSTokenService.EncryptToMiniTokenResponse oneFSResponse = null;
+            OE1FSTokenService.OE1FSWebServiceClient oneFSWebServiceClient = null;
 
             try
             {
                 InitializeProviderEvent(this.marsEvent, "encryptToMiniToken", "OE1FSTokenService");
-                OE1FSTokenService.OE1FSWebServiceClient oneFSWebServiceClient = new OE1FSTokenService.OE1FSWebServiceClient("OE1FSTokenService");
+                oneFSWebServiceClient = new OE1FSTokenService.OE1FSWebServiceClient("OE1FSTokenService");
                 oneFSResponse = new OE1FSTokenService.EncryptToMiniTokenResponse();
 
                 EventServiceHelper.MakeLogEntry("Sending EncryptToMiniToken Request to 1FS", providerEvent, AppDomain.CurrentDomain.FriendlyName, request);
@@ -414,6 +432,10 @@ namespace OneFSServices
                 EncryptToMiniTokenResponseHelper.AppendError(ErrorFields.SUBSYTEM_EXCEPTION, new Dictionary<string, string>());
                 EventServiceHelper.MakeLogEntry("ProcessingError", providerEvent, exception, AppDomain.CurrentDomain.FriendlyName, Severity.Error);
             }
+            finally
+            {
+                CloseOrAbortClient(oneFSWebServiceClient);
+            }
             // The value is null or an empty response on failure, depending on how far setup got.
             // The errors are in EncryptToMiniTokenResponseHelper.
             return oneFSResponse;
@@ -429,11 +451,12 @@ namespace OneFSServices
             // The value starts at null, so a failure during setup returns null rather than an
             // empty response.
             OE1FSTokenService.DecryptFromMiniTokenResponse oneFSResponse = null;
+            OE1FSTokenService.OE1FSWebServiceClient oneFSWebServiceClient = null;
 
             try
             {
                 InitializeProviderEvent(this.marsEvent, "decryptFromMiniToken", "OE1FSTokenService");
-                OE1FSTokenService.OE1FSWebServiceClient oneFSWebServiceClient = new OE1FSTokenService.OE1FSWebServiceClient("OE1FSTokenService");
+                oneFSWebServiceClient = new OE1FSTokenService.OE1FSWebServiceClient("OE1FSTokenService");
                 oneFSResponse = new OE1FSTokenService.DecryptFromMiniTokenResponse();
 
                 EventServiceHelper.MakeLogEntry("Sending DecryptFromMiniToken Request to 1FS", providerEvent, AppDomain.CurrentDomain.FriendlyName, request);
@@ -488,6 +511,10 @@ namespace OneFSServices
                 DecryptFromMiniTokenResponseHelper.AppendError(ErrorFields.SUBSYTEM_EXCEPTION, new Dictionary<string, string>());
                 EventServiceHelper.MakeLogEntry("ProcessingError", providerEvent, exception, AppDomain.CurrentDomain.FriendlyName, Severity.Error);
             }
+            finally
+            {
+                CloseOrAbortClient(oneFSWebServiceClient);
+            }
             // The value is null or an empty response on failure. The errors are recorded in
             // DecryptFromMiniTokenResponseHelper.
             return oneFSResponse;
@@ -503,11 +530,12 @@ namespace OneFSServices
             // The value starts at null, so a failure during setup returns null rather than an
             // empty response.
             OE1FSTokenService.DecryptMiniTokenToPaxTokenResponse oneFSResponse = null;
+            OE1FSTokenService.OE1FSWebServiceClient oneFSWebServiceClient = null;
 
             try
             {
                 InitializeProviderEvent(this.marsEvent, "decryptMiniTokenToPaxToken", "OE1FSTokenService");
-                OE1FSTokenService.OE1FSWebServiceClient oneFSWebServiceClient = new OE1FSTokenService.OE1FSWebServiceClient("OE1FSTokenService");
+                oneFSWebServiceClient = new OE1FSTokenService.OE1FSWebServiceClient("OE1FSTokenService");
                 oneFSResponse = new OE1FSTokenService.DecryptMiniTokenToPaxTokenResponse();
 
                 EventServiceHelper.MakeLogEntry("Sending DecryptMiniTokenToPaxToken Request to 1FS", providerEvent, AppDomain.CurrentDomain.FriendlyName, request);
@@ -563,9 +591,41 @@ namespace OneFSServices
                 DecryptMiniTokenToPaxTokenResponseHelper.AppendError(ErrorFields.SUBSYTEM_EXCEPTION, new Dictionary<string, string>());
                 EventServiceHelper.MakeLogEntry("ProcessingError", providerEvent, exception, AppDomain.CurrentDomain.FriendlyName, Severity.Error);
             }
+            finally
+            {
+                CloseOrAbortClient(oneFSWebServiceClient);
+            }
             // The value is null or an empty response on failure. The errors are in
             // DecryptMiniTokenToPaxTokenResponseHelper.
             return oneFSResponse;
+        }
+
+        /// <summary>
+        /// Closes the client channel, or aborts it if it is faulted or cannot be closed.
+        /// </summary>
+        /// <param name="client">The client to release; may be null.</param>
+        private static void CloseOrAbortClient(ICommunicationObject client)
+        {
+            if (client == null)
+            {
+                return;
+            }
+
+            try
+            {
+                if (client.State == CommunicationState.Faulted)
+                {
+                    client.Abort();
+                }
+                else
+                {
+                    client.Close();
+                }
+            }
+            catch (Exception)
+            {
+                client.Abort();
+            }
         }
     }
 }
