@@ -29,12 +29,13 @@ namespace OneFSServices
         {
             // The response stays null if the event setup or client creation below throws.
             OE1FSTokenService.EncryptToRedirectTokenResponse encryptToRedirectTokenResponse = null;
+            OE1FSTokenService.OE1FSWebServiceClient webServiceClient = null;
             try
             {
                 ////Create event
                 this.InitializeProviderEvent(this.marsEvent, "encryptToRedirectToken", "OE1FSTokenService");
                 ////Invoke 1FS Service
-                OE1FSTokenService.OE1FSWebServiceClient webServiceClient = new OE1FSTokenService.OE1FSWebServiceClient("OE1FSTokenService");
+                webServiceClient = new OE1FSTokenService.OE1FSWebServiceClient("OE1FSTokenService");
                 encryptToRedirectTokenResponse = new OE1FSTokenService.EncryptToRedirectTokenResponse();
 
                 ////Logging the EncryptToRedirectToken request
@@ -94,6 +95,27 @@ namespace OneFSServices
                 this.UpdateProviderEvent(Mode.Error);
                 this.EncryptToRedirectTokenResponseHelper.AppendError(ErrorFields.SUBSYTEM_EXCEPTION, new Dictionary<string, string>());
                 EventServiceHelper.MakeLogEntry("ProcessingError", this.providerEvent, ex, AppDomain.CurrentDomain.FriendlyName, Severity.Error);
+            }
+            finally
+            {
+                if (webServiceClient != null)
+                {
+                    if (webServiceClient.State == CommunicationState.Faulted)
+                    {
+                        webServiceClient.Abort();
+                    }
+                    else
+                    {
+                        try
+                        {
+                            webServiceClient.Close();
+                        }
+                        catch
+                        {
+                            webServiceClient.Abort();
+                        }
+                    }
+                }
             }
 
             // If the call fails after the placeholder instance is created, this returns that empty
