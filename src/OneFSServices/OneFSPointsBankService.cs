@@ -1075,7 +1075,7 @@ namespace OneFSServices
                 // application data just before this call.
                 if (String.IsNullOrEmpty(clientId))
                 {
-                    AccountInfoResponseHelper.Initialize(participantToken);
+                    AccountInfoResponseHelper.Initialize(participantIdentity.participantToken);
                     var parameters = new Dictionary<string, string>()
                     {
                         {"RequiredFieldName", "ClientIdentifier"}
@@ -1086,7 +1086,7 @@ namespace OneFSServices
                 }
                 if (String.IsNullOrEmpty(programId))
                 {
-                    AccountInfoResponseHelper.Initialize(participantToken);
+                    AccountInfoResponseHelper.Initialize(participantIdentity.participantToken);
                     var parameters = new Dictionary<string, string>()
                     {
                         {"RequiredFieldName", "ProgramIdentifier"}
@@ -1351,6 +1351,7 @@ namespace OneFSServices
             {
                 accountInfoResult = new AccountInfoSearchResult();
                 oneFSResponse = new OneFSTokenService.ParticipantConfigurationsResponse();
+                AccountInfoResponseHelper.Initialize(participantToken);
                 oneFSResponse = this.InvokeOneFSserviceForAccountInfo(oneFSRequest);
 
                 if (AccountInfoResponseHelper.Response != null && AccountInfoResponseHelper.Response.status != null)
@@ -1665,6 +1666,10 @@ namespace OneFSServices
                 AccountInfoResponseHelper.AppendError(ErrorFields.SUBSYTEM_EXCEPTION,new Dictionary<string, string>());
                 MarsFramework.Helpers.EventServiceHelper.MakeLogEntry("ProcessingError", providerEvent, exp, AppDomain.CurrentDomain.FriendlyName, Severity.Info);
             }
+            finally
+            {
+                CloseClient(client);
+            }
 
             return oneFSResponse;
         }
@@ -1724,6 +1729,10 @@ namespace OneFSServices
                 UpdateProviderEvent(Mode.Error);
                 PointBalanceResponseHelper.AppendError(ErrorFields.SUBSYTEM_EXCEPTION,new Dictionary<string, string>());
                 MarsFramework.Helpers.EventServiceHelper.MakeLogEntry("ProcessingError", providerEvent, exp, AppDomain.CurrentDomain.FriendlyName, Severity.Info);
+            }
+            finally
+            {
+                CloseClient(client);
             }
 
             return oneFSResponse;
@@ -1785,8 +1794,38 @@ namespace OneFSServices
                 DemographicsResponseHelper.AppendError(ErrorFields.SUBSYTEM_EXCEPTION,new Dictionary<string, string>());
                 MarsFramework.Helpers.EventServiceHelper.MakeLogEntry("ProcessingError", providerEvent, exp, AppDomain.CurrentDomain.FriendlyName, Severity.Info);
             }
+            finally
+            {
+                CloseClient(client);
+            }
 
             return oneFSResponse;
+        }
+
+        /// <summary>
+        /// Closes the service client, or aborts it when it is faulted or cannot close cleanly.
+        /// </summary>
+        private void CloseClient(ICommunicationObject client)
+        {
+            if (client == null)
+            {
+                return;
+            }
+            try
+            {
+                if (client.State == CommunicationState.Faulted)
+                {
+                    client.Abort();
+                }
+                else
+                {
+                    client.Close();
+                }
+            }
+            catch
+            {
+                client.Abort();
+            }
         }
 
         /// <summary>
