@@ -59,12 +59,12 @@ namespace OneFSServices.Utilities
                 desc = errorParts[1];
                 foreach (KeyValuePair<string, string> param in parameters)
                 {
-                    // The bare key text is replaced, then all braces are stripped, so "{Token}"
-                    // ends up as the value. Braces inside a value are stripped too.
-                    desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                    desc = desc.Replace("{", "");
-                    desc = desc.Replace("}", "");
+                    // Each "{key}" placeholder is replaced by its value, then all braces are
+                    // stripped. Braces inside a value are stripped too.
+                    desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                 }
+                desc = desc.Replace("{", "");
+                desc = desc.Replace("}", "");
 
                 // DetailedMessage is replaced, not added to, so only the latest error's detail is
                 // kept.
