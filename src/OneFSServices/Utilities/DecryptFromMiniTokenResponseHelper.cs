@@ -44,10 +44,10 @@ namespace OneFSServices.Utilities
                     {
                         // Example: "6001|Token {T} expired|Bad" with T=x gives "Token x expired".
                         // The braces are removed only when at least one parameter exists.
-                        desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                        desc = desc.Replace("{", "");
-                        desc = desc.Replace("}", "");
+                        desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                     }
+                    desc = desc.Replace("{", "");
+                    desc = desc.Replace("}", "");
                 }
 
                 // Keeps only this call's detail.
