@@ -39,11 +39,11 @@ namespace OneFSServices.Utilities
                 desc = errorParts[1];
                 foreach (KeyValuePair<string, string> param in parameters)
                 {
-                    // Bare-key replacement followed by removal of every brace in the detail.
-                    desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                    desc = desc.Replace("{", "");
-                    desc = desc.Replace("}", "");
+                    // Braced-placeholder replacement followed by removal of every brace in the detail.
+                    desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                 }
+                desc = desc.Replace("{", "");
+                desc = desc.Replace("}", "");
 
                 // A fresh list each call, so only the latest detail survives.
                 Response.status.DetailedMessage = new System.Collections.ObjectModel.Collection<string>();
