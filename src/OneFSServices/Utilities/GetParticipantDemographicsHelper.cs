@@ -49,12 +49,12 @@ namespace OneFSServices.Utilities
                 desc = errorParts[1];
                 foreach (KeyValuePair<string, string> param in parameters)
                 {
-                    // Matches the key without braces, then strips all braces, including any inside
-                    // values.
-                    desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                    desc = desc.Replace("{", "");
-                    desc = desc.Replace("}", "");
+                    // Matches the key with its braces; all braces, including any inside values,
+                    // are stripped once every key is replaced.
+                    desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                 }
+                desc = desc.Replace("{", "");
+                desc = desc.Replace("}", "");
 
                 // Overwrites the previous detail list.
                 Response.status.DetailedMessage = new System.Collections.ObjectModel.Collection<string>();
