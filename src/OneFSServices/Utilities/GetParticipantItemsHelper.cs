@@ -39,11 +39,11 @@ namespace OneFSServices.Utilities
                 desc = errorParts[1];
                 foreach (KeyValuePair<string, string> param in parameters)
                 {
-                    // Replaces the bare key text, then removes every brace in the detail.
-                    desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                    desc = desc.Replace("{", "");
-                    desc = desc.Replace("}", "");
+                    // Replaces the braced placeholder, then removes every brace in the detail.
+                    desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                 }
+                desc = desc.Replace("{", "");
+                desc = desc.Replace("}", "");
 
                 // Only the last detail is kept.
                 Response.status.DetailedMessage = new System.Collections.ObjectModel.Collection<string>();
