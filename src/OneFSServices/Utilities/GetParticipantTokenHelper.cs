@@ -43,12 +43,12 @@ namespace OneFSServices.Utilities
                 desc = errorParts[1];
                 foreach (KeyValuePair<string, string> param in parameters)
                 {
-                    // The key is matched without braces, and all braces are then stripped,
+                    // The key is matched with its braces, and all braces are then stripped,
                     // including those in values.
-                    desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                    desc = desc.Replace("{", "");
-                    desc = desc.Replace("}", "");
+                    desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                 }
+                desc = desc.Replace("{", "");
+                desc = desc.Replace("}", "");
 
                 // Replaces any earlier detail.
                 Response.status.DetailedMessage = new System.Collections.ObjectModel.Collection<string>();
