@@ -57,9 +57,12 @@ namespace OneFSServices.Utilities
                 desc = errorParts[1];
                 foreach (KeyValuePair<string, string> param in parameters)
                 {
-                    // Substitutes the bare key, then strips every brace, so literal braces in the
+                    // Substitutes each braced key, then strips every brace, so literal braces in the
                     // text or the values are lost.
-                    desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
+                    desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
+                }
+                if (parameters.Count > 0)
+                {
                     desc = desc.Replace("{", "");
                     desc = desc.Replace("}", "");
                 }
