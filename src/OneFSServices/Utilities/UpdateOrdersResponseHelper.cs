@@ -64,7 +64,7 @@ namespace OneFSServices.Utilities
             // "4201|{ErrorCode}: {ErrorDescription}|Failed" with no ErrorCode key gives "UNKNOWN:
             // UNKNOWN".
             var errorParts = errorMessage.Split('|');
-            if (errorParts.Length > 0)
+            if (errorParts.Length > 2)
             {
                 Response.status.StatusCode = int.TryParse(errorParts[0], out statusCode) ? statusCode : 0;
                 desc = errorParts[1];
