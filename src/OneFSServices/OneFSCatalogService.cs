@@ -781,10 +781,10 @@ namespace OneFSServices
                                     // missing" with RequiredFieldName set to ProgramIdentifier
                                     // gives "ProgramIdentifier is missing". Braces that belong to
                                     // the text are stripped too.
-                                    detailedMessage = detailedMessage.Replace(string.Format("{0}", parameter.Key), parameter.Value);
-                                    detailedMessage = detailedMessage.Replace("{", "");
-                                    detailedMessage = detailedMessage.Replace("}", "");
+                                    detailedMessage = detailedMessage.Replace(string.Format("{{{0}}}", parameter.Key), parameter.Value);
                                 }
+                                detailedMessage = detailedMessage.Replace("{", "");
+                                detailedMessage = detailedMessage.Replace("}", "");
                             }
                             status.DetailedMessage.Add(detailedMessage);
                         }
@@ -830,10 +830,10 @@ namespace OneFSServices
                             {
                                 // A null parameter dictionary leaves any placeholders in the
                                 // detail text as they are, braces included.
-                                detailedMessage = detailedMessage.Replace(string.Format("{0}", parameter.Key), parameter.Value);
-                                detailedMessage = detailedMessage.Replace("{", "");
-                                detailedMessage = detailedMessage.Replace("}", "");
+                                detailedMessage = detailedMessage.Replace(string.Format("{{{0}}}", parameter.Key), parameter.Value);
                             }
+                            detailedMessage = detailedMessage.Replace("{", "");
+                            detailedMessage = detailedMessage.Replace("}", "");
                         }
                         status.DetailedMessage.Add(detailedMessage);
                     }

@@ -524,10 +524,10 @@ namespace OneFSServices
                         {
                             foreach (var pair in parameters)
                             {
-                                detailedMessage = detailedMessage.Replace(String.Format("{0}", pair.Key), pair.Value);
-                                detailedMessage = detailedMessage.Replace("{", "");
-                                detailedMessage = detailedMessage.Replace("}", "");
+                                detailedMessage = detailedMessage.Replace(String.Format("{{{0}}}", pair.Key), pair.Value);
                             }
+                            detailedMessage = detailedMessage.Replace("{", "");
+                            detailedMessage = detailedMessage.Replace("}", "");
                         }
 
                         status.DetailedMessage.Add(detailedMessage);
@@ -676,10 +676,10 @@ namespace OneFSServices
                         {
                             foreach (var pair in parameters)
                             {
-                                detailedMessage = detailedMessage.Replace(String.Format("{0}", pair.Key), pair.Value);
-                                detailedMessage = detailedMessage.Replace("{", "");
-                                detailedMessage = detailedMessage.Replace("}", "");
+                                detailedMessage = detailedMessage.Replace(String.Format("{{{0}}}", pair.Key), pair.Value);
                             }
+                            detailedMessage = detailedMessage.Replace("{", "");
+                            detailedMessage = detailedMessage.Replace("}", "");
                         }
 
                         serviceStatus.DetailedMessage.Add(detailedMessage);

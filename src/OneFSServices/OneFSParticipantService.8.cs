@@ -707,12 +707,11 @@ namespace OneFSServices
                         {
                             foreach (var parameter in parameters)
                             {
-                                message = message.Replace(string.Format("{0}", parameter.Key), parameter.Value);
-
-                                ////If the pameter isn't given for the to-be-replaced placeholder variables, then reset this.
-                                message = message.Replace("{", string.Empty);
-                                message = message.Replace("}", string.Empty);
+                                message = message.Replace(string.Format("{{{0}}}", parameter.Key), parameter.Value);
                             }
+                            ////If the pameter isn't given for the to-be-replaced placeholder variables, then reset this.
+                            message = message.Replace("{", string.Empty);
+                            message = message.Replace("}", string.Empty);
                         }
 
                         status.DetailedMessage.Add(message);
@@ -918,12 +917,11 @@ namespace OneFSServices
                         {
                             foreach (var parameter in parameters)
                             {
-                                message = message.Replace(string.Format("{0}", parameter.Key), parameter.Value);
-
-                                ////If the pameter isn't given for the to-be-replaced placeholder variables, then reset this.
-                                message = message.Replace("{", string.Empty);
-                                message = message.Replace("}", string.Empty);
+                                message = message.Replace(string.Format("{{{0}}}", parameter.Key), parameter.Value);
                             }
+                            ////If the pameter isn't given for the to-be-replaced placeholder variables, then reset this.
+                            message = message.Replace("{", string.Empty);
+                            message = message.Replace("}", string.Empty);
                         }
 
                         status.DetailedMessage.Add(message);

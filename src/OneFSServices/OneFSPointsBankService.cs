@@ -2045,14 +2045,13 @@ namespace OneFSServices
                         {
                             foreach (var p in parameters)
                             {
-                                // The key is matched as bare text, not as "{key}", so the key word
-                                // is replaced wherever it appears, and the braces are stripped
-                                // afterwards. With a null or empty dictionary the loop never runs,
-                                // so any braces stay in the detail text.
-                                message = message.Replace(String.Format("{0}", p.Key), p.Value);
-                                message = message.Replace("{", "");
-                                message = message.Replace("}", "");
+                                // The key is matched as "{key}", and the braces are stripped
+                                // afterwards. With a null dictionary any braces stay in the
+                                // detail text.
+                                message = message.Replace(String.Format("{{{0}}}", p.Key), p.Value);
                             }
+                            message = message.Replace("{", "");
+                            message = message.Replace("}", "");
                         }
                         status.DetailedMessage.Add(message);
                     }
@@ -2156,10 +2155,10 @@ namespace OneFSServices
                         {
                             foreach (var p in parameters)
                             {
-                                message = message.Replace(String.Format("{0}", p.Key), p.Value);
-                                message = message.Replace("{", "");
-                                message = message.Replace("}", "");
+                                message = message.Replace(String.Format("{{{0}}}", p.Key), p.Value);
                             }
+                            message = message.Replace("{", "");
+                            message = message.Replace("}", "");
                         }
                         status.DetailedMessage.Add(message);
                     }

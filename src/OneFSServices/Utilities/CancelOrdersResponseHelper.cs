@@ -45,12 +45,12 @@ namespace OneFSServices.Utilities
                 desc = errorParts[1];
                 foreach (KeyValuePair<string, string> param in parameters)
                 {
-                    // The key is matched without braces, and the braces are stripped afterwards.
+                    // The key is matched with its braces, and the braces are stripped afterwards.
                     // Any brace in the text or in a value is removed.
-                    desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                    desc = desc.Replace("{", "");
-                    desc = desc.Replace("}", "");
+                    desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                 }
+                desc = desc.Replace("{", "");
+                desc = desc.Replace("}", "");
 
                 // A fresh collection each call, so only the last detail survives.
                 Response.status.DetailedMessage = new System.Collections.ObjectModel.Collection<string>();

@@ -44,11 +44,11 @@ namespace OneFSServices.Utilities
                     foreach (KeyValuePair<string, string> param in parameters)
                     {
                         // Example: "6002|No pax for {M}|Failed" with M=abc gives "No pax for abc".
-                        // All braces are stripped after each key.
-                        desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                        desc = desc.Replace("{", "");
-                        desc = desc.Replace("}", "");
+                        // All braces are stripped after the keys.
+                        desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                     }
+                    desc = desc.Replace("{", "");
+                    desc = desc.Replace("}", "");
                 }
 
                 // A new collection per call, so any earlier detail is dropped.

@@ -56,12 +56,12 @@ namespace OneFSServices.Utilities
                 desc = errorParts[1];
                 foreach (KeyValuePair<string, string> param in parameters)
                 {
-                    // Matches the key without braces, then removes every brace in the detail,
+                    // Matches the key with its braces, then removes every brace in the detail,
                     // including any that come from the values.
-                    desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                    desc = desc.Replace("{", "");
-                    desc = desc.Replace("}", "");
+                    desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                 }
+                desc = desc.Replace("{", "");
+                desc = desc.Replace("}", "");
 
                 // Replaces the detail list, so repeated errors keep only the last detail.
                 Response.status.DetailedMessage = new System.Collections.ObjectModel.Collection<string>();

@@ -44,10 +44,10 @@ namespace OneFSServices.Utilities
                     {
                         // Example: "7001|Cannot encrypt {P}|Error" with P=tok gives "Cannot
                         // encrypt tok". Braces are stripped only after a replacement pass.
-                        desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                        desc = desc.Replace("{", "");
-                        desc = desc.Replace("}", "");
+                        desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                     }
+                    desc = desc.Replace("{", "");
+                    desc = desc.Replace("}", "");
                 }
 
                 // Only the latest detail is kept.

@@ -45,10 +45,10 @@ namespace OneFSServices.Utilities
                     {
                         // Example: "7002|Redirect {U} rejected|Error" with U=home gives "Redirect
                         // home rejected".
-                        desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                        desc = desc.Replace("{", "");
-                        desc = desc.Replace("}", "");
+                        desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                     }
+                    desc = desc.Replace("{", "");
+                    desc = desc.Replace("}", "");
                 }
 
                 // Replaces the detail list on every call.

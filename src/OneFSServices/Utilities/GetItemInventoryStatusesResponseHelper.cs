@@ -45,12 +45,12 @@ namespace OneFSServices.Utilities
                 desc = errorParts[1];
                 foreach (KeyValuePair<string, string> param in parameters)
                 {
-                    // Replaces the bare key, then strips all braces, including those in
+                    // Replaces the braced key, then strips all braces, including those in
                     // substituted values.
-                    desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                    desc = desc.Replace("{", "");
-                    desc = desc.Replace("}", "");
+                    desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                 }
+                desc = desc.Replace("{", "");
+                desc = desc.Replace("}", "");
 
                 // A new collection each time, keeping only the last detail.
                 Response.status.DetailedMessage = new Collection<string>();

@@ -44,12 +44,12 @@ namespace OneFSServices.Utilities
                 desc = errorParts[1];
                 foreach (KeyValuePair<string, string> param in parameters)
                 {
-                    // Replaces the bare key, then strips every brace, so "{Line}" collapses to the
+                    // Replaces the braced key, then strips every brace, so "{Line}" collapses to the
                     // value and any literal braces vanish.
-                    desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                    desc = desc.Replace("{", "");
-                    desc = desc.Replace("}", "");
+                    desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                 }
+                desc = desc.Replace("{", "");
+                desc = desc.Replace("}", "");
 
                 // Overwrites the earlier detail list instead of appending to it.
                 Response.status.DetailedMessage = new System.Collections.ObjectModel.Collection<string>();

@@ -39,12 +39,12 @@ namespace OneFSServices.Utilities
                 desc = errorParts[1];
                 foreach (KeyValuePair<string, string> param in parameters)
                 {
-                    // The key matches without braces. Every brace is removed after each
-                    // substitution.
-                    desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                    desc = desc.Replace("{", "");
-                    desc = desc.Replace("}", "");
+                    // The key matches with its braces. Every brace is removed after the
+                    // substitutions.
+                    desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                 }
+                desc = desc.Replace("{", "");
+                desc = desc.Replace("}", "");
 
                 // Drops any earlier detail.
                 Response.status.DetailedMessage = new System.Collections.ObjectModel.Collection<string>();

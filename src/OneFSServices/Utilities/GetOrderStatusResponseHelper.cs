@@ -39,11 +39,11 @@ namespace OneFSServices.Utilities
                 desc = errorParts[1];
                 foreach (KeyValuePair<string, string> param in parameters)
                 {
-                    // Substitutes the bare key, then strips all braces from the whole detail.
-                    desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                    desc = desc.Replace("{", "");
-                    desc = desc.Replace("}", "");
+                    // Substitutes the braced key, then strips all braces from the whole detail.
+                    desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                 }
+                desc = desc.Replace("{", "");
+                desc = desc.Replace("}", "");
 
                 // Only the last detail is kept.
                 Response.status.DetailedMessage = new System.Collections.ObjectModel.Collection<string>();

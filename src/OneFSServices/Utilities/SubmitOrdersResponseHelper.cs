@@ -52,11 +52,11 @@ namespace OneFSServices.Utilities
                 desc = errorParts[1];
                 foreach (KeyValuePair<string, string> param in parameters)
                 {
-                    // Replaces the bare key, then removes all braces from the detail.
-                    desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                    desc = desc.Replace("{", "");
-                    desc = desc.Replace("}", "");
+                    // Replaces the braced key, then removes all braces from the detail.
+                    desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                 }
+                desc = desc.Replace("{", "");
+                desc = desc.Replace("}", "");
 
                 // Only the last detail is kept.
                 Response.status.DetailedMessage = new System.Collections.ObjectModel.Collection<string>();

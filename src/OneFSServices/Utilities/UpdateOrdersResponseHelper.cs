@@ -72,12 +72,12 @@ namespace OneFSServices.Utilities
                 {
                     foreach (KeyValuePair<string, string> param in parameters)
                     {
-                        // The key is matched without braces, and all braces are stripped
+                        // The key is matched with its braces, and all braces are stripped
                         // afterwards. A null map leaves the placeholders untouched.
-                        desc = desc.Replace(string.Format("{0}", param.Key), param.Value);
-                        desc = desc.Replace("{", "");
-                        desc = desc.Replace("}", "");
+                        desc = desc.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                     }
+                    desc = desc.Replace("{", "");
+                    desc = desc.Replace("}", "");
                 }
 
                 // Replaces the detail list, so only this error's detail remains.
