@@ -495,6 +495,14 @@ namespace OneFSServices
                 serviceCallStatus = PopulateStatus(ErrorFields.SUBSYTEM_EXCEPTION, new Dictionary<string, string>(), true);
                 EventServiceHelper.MakeLogEntry("ProcessingError", providerEvent, ex, AppDomain.CurrentDomain.FriendlyName, Severity.Critical);
             }
+            finally
+            {
+                if (_1FSServiceClient != null)
+                {
+                    try { if (_1FSServiceClient.State == CommunicationState.Faulted) _1FSServiceClient.Abort(); else _1FSServiceClient.Close(); }
+                    catch { _1FSServiceClient.Abort(); }
+                }
+            }
             // This method never throws for a failed call. The caller must go by serviceCallStatus
             // and not by whether a response came back.
             return _1FSresponse;

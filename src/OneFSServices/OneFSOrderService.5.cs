@@ -121,8 +121,13 @@ namespace OneFSServices
             }
             finally
             {
-                // The client is dropped without being closed or aborted. The parameter is cleared
-                // only locally, and the caller's request reference is unaffected.
+                // The client is closed, or aborted when it cannot close cleanly. The parameter is
+                // cleared only locally, and the caller's request reference is unaffected.
+                if (_1FSUniversalOrderServiceClient != null)
+                {
+                    try { if (_1FSUniversalOrderServiceClient.State == CommunicationState.Faulted) _1FSUniversalOrderServiceClient.Abort(); else _1FSUniversalOrderServiceClient.Close(); }
+                    catch { _1FSUniversalOrderServiceClient.Abort(); }
+                }
                 _1FSUniversalOrderServiceClient = null;
                 _1FSrequest = null;
             }
