@@ -297,7 +297,7 @@ namespace OneFSServices
 				#region Validate Error Response
 				// The outer check is on the top-level error records, but the mapping reads the
 				// per-response records at index 0. If only the top-level list is filled, the
-				// status stays a bare new ServiceStatus with nothing set.
+				// generic fallback code and message are set.
 				if (_1FSresponse.OrderStatusesErrorRecords != null && _1FSresponse.OrderStatusesErrorRecords.Length != 0)
 				{
 					#region Populate MARS Error Code/Msg for the Prefix + ErrorNum
@@ -307,9 +307,7 @@ namespace OneFSServices
 					PopulateErrorCodeObject(errorCodeObject);
 					#endregion
 
-					// If OrderStatusExtendedResponses is null or empty while top-level error
-					// records exist, this throws before any status is set.
-					if (_1FSresponse.OrderStatusExtendedResponses[0].OrderStatusErrorRecords != null && _1FSresponse.OrderStatusExtendedResponses[0].OrderStatusErrorRecords.Length != 0)
+					if (_1FSresponse.OrderStatusExtendedResponses != null && _1FSresponse.OrderStatusExtendedResponses.Length != 0 && _1FSresponse.OrderStatusExtendedResponses[0].OrderStatusErrorRecords != null && _1FSresponse.OrderStatusExtendedResponses[0].OrderStatusErrorRecords.Length != 0)
 					{
 						foreach (var item in errorCodeObject.ErrCdMappings)
 						{
@@ -341,6 +339,11 @@ namespace OneFSServices
 
                         response.status.DetailedMessage = new Collection<string>();
                         response.status.DetailedMessage.Add("ErrorNumber:" + _1FSresponse.OrderStatusExtendedResponses[0].OrderStatusErrorRecords[0].ErrorNumber + "|" + "ErrorDescription:" + _1FSresponse.OrderStatusExtendedResponses[0].OrderStatusErrorRecords[0].ErrorDescription + "|" + "ErrorText:" + _1FSresponse.OrderStatusExtendedResponses[0].OrderStatusErrorRecords[0].ErrorText);
+					}
+					else
+					{
+						response.status.StatusCode = 102L;
+						response.status.StatusMessage = "Please re-check the OrderStatus Request.Data Validation with 1FS";
 					}
 				}
 				#endregion Validate Error Response
