@@ -226,6 +226,7 @@ namespace OneFSServices
             {
                 response = new OrderStatusExtendedSearchResult();
                 _1FSOrderStatusesExtendedResponse = new OrderStatusesExtendedResponse();
+                GetOrderStatusExtendedResponseHelper.Response = new OrderStatusExtendedSearchResult();
                 // Call failures do not surface as exceptions here. They are recorded in
                 // GetOrderStatusExtendedResponseHelper.Response, and the returned object is then
                 // an empty response.

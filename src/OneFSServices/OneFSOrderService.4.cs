@@ -333,13 +333,14 @@ namespace OneFSServices
                 // fraud rejections then never keep the call from being reported as a success
                 // further down.
                 bool.TryParse(appData.GetAttributeValueByCd("FraudStatusReject_FailOrder"), out failFraudOrder);
+                this.SubmitOrdersResponseHelper.Initialize(request);
                 _1FSResponse = InvokeOneFSServiceForSubmitOrders(_1FSrequest, url);
                 if (this.SubmitOrdersResponseHelper.Response != null && this.SubmitOrdersResponseHelper.Response.status != null)
                 {
                     long statuscode = this.SubmitOrdersResponseHelper.Response.status.StatusCode;
-                    // Subsystem exceptions and timeouts return the helper's response as it stands,
-                    // before Initialize and before any reply mapping, so the caller sees that
-                    // status code unchanged.
+                    // Subsystem exceptions and timeouts return the helper's response as the call
+                    // left it, before any reply mapping, so the caller sees that status code
+                    // unchanged.
                     if (statuscode == GetStatusCodeFromErrorMessage(ErrorFields.SUBSYTEM_EXCEPTION) || statuscode == GetStatusCodeFromErrorMessage(ErrorFields.TIMEOUT))
                     {
                         return this.SubmitOrdersResponseHelper.Response;
@@ -347,8 +348,6 @@ namespace OneFSServices
                 }
                 if (this.SubmitOrdersResponseHelper.Response != null)
                 {
-                    // Initialize runs only after the early return above, so a subsystem or timeout
-                    // response is returned without it.
                     this.SubmitOrdersResponseHelper.Initialize(request);
                     searchResponse = this.SubmitOrdersResponseHelper.Response;
                 }

@@ -508,6 +508,7 @@ namespace OneFSServices
                 marsResponse = new Obvifen.MMS.Entities.Order.UpdateOrdersSearchResult();
                 oneFSResponse = new UpdateOrdersResponse();
 
+                this.UpdateOrdersResponseHelper.Initialize(request);
                 // This call does not throw for service faults, timeouts or other exceptions. It
                 // records them in UpdateOrdersResponseHelper and still returns a response object,
                 // so failures must be read from the helper rather than caught here.

@@ -122,6 +122,7 @@ namespace OneFSServices
                 response = new Obvifen.MMS.Entities.Order.UpdatePendingFraudOrderSearchResult();
                 _1FSresponse = new UpdatePendingFraudOrderResponse();
 
+                UpdatePendingFraudOrderResponseHelper.Initialize(request);
                 // Send Request
                 _1FSresponse = InvokeOneFSServiceForUpdatePendingFraudOrder(_1FSrequest);
 
@@ -363,6 +364,7 @@ namespace OneFSServices
                 response = new Obvifen.MMS.Entities.Order.CancelOrdersSearchResult();
                 _1FSresponse = new UpdateOrdersResponse();
 
+                CancelOrdersResponseHelper.Initialize(request);
                 // Send Request
                 _1FSresponse = InvokeOneFSServiceForCancelOrders(_1FSrequest, methodIdentifier);
 
@@ -381,9 +383,9 @@ namespace OneFSServices
                     }
                 }
 
-                // Initialize runs only after the short-circuit check above, so a timeout or
-                // subsystem error already appended by the invoke catch blocks is still visible to
-                // that check.
+                // The helper is also initialized before the call, so the short-circuit check above
+                // sees only a timeout or subsystem error that this call's invoke catch blocks
+                // appended.
                 if (CancelOrdersResponseHelper.Response != null)
                 {
                     CancelOrdersResponseHelper.Initialize(request);

@@ -31,6 +31,7 @@ namespace OneFSServices
 			{
 				response = new Obvifen.MMS.Entities.Order.OrderLinePricingSearchResult();
 				_1fsresponse = new OrderLinePricingResponse();
+				GetOrderLinePricingResponseHelper.Initialize(request);
 				_1fsresponse = InvokeOneFSServiceForGetOrderLinePricing(_1FSrequest);
 				#region Validations against 1FS_Response
 

@@ -339,6 +339,7 @@ namespace OneFSServices
             {
                 response = new OrderStatusSearchResult();
                 _1FSOrderStatusResponse = new OrderStatusesResponse();
+                GetOrderStatusResponseHelper.Response = new OrderStatusSearchResult();
                 _1FSOrderStatusResponse = InvokeActual1FSService(_1FSrequest);
 
                 if (GetOrderStatusResponseHelper.Response != null && GetOrderStatusResponseHelper.Response.status != null)

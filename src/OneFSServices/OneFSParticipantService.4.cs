@@ -33,6 +33,7 @@ namespace OneFSServices
                 payresult = new ParticipantConfigurationSearchResult();
                 oneFSResponse = new OE1FSTokenService.ParticipantConfigurationsResponse();
 
+                GetParticipantConfigurationHelper.Response = new ParticipantConfigurationSearchResult();
                 // Invoke 1FS service with populated request object
                 oneFSResponse = InvokeOneFSserviceForParticipantConfigurations(oneFSRequest);
 
@@ -44,10 +45,8 @@ namespace OneFSServices
                     // Return if error occurred
                     if (statusCode == GetStatusCodeFromErrorMessage(ErrorFields.SUBSYTEM_EXCEPTION) || statusCode == GetStatusCodeFromErrorMessage(ErrorFields.TIMEOUT))
                     {
-                        // On a subsystem or timeout status, the stored result from the helper is
-                        // handed back unchanged, and the fresh response is not mapped. Callers
-                        // therefore get the earlier configuration, with its own status, instead of
-                        // a partial or empty one.
+                        // On a subsystem or timeout status, the helper's result, which carries only
+                        // that status, is handed back, and the fresh response is not mapped.
                         return GetParticipantConfigurationHelper.Response;  
                     }
                 }

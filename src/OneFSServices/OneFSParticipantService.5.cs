@@ -25,6 +25,7 @@ namespace OneFSServices
 				// The object built on the line above is replaced at once by the service result, so
 				// only the returned instance is used from here on. If the call returns null, the
 				// Success check below throws.
+				GetParticipantConfigurationVerboseHelper.Response = new MMSEntities.Participant.ParticipantConfigurationVerboseSearchResult();
 				internalResult = InvokeOneFSserviceForParticipantConfigurationVerbose(oneFSRequest);
 
                 //Populate return object data with error response from processor host

@@ -36,6 +36,7 @@ namespace OneFSServices
             {
                 participantDemographicsResponse = new ParticipantDemographicsSearchResult();
                 oneFSParticipantConfigurationsResponse = new OE1FSTokenService.ParticipantConfigurationsResponse();
+                GetParticipantDemographicsHelper.Initialize(participantToken);
                 // Any fault or time-out inside the invoke call is expected to be recorded on the
                 // helper rather than thrown, so the helper's status is checked next.
                 oneFSParticipantConfigurationsResponse = InvokeOneFSserviceForParticipantDemographics(oneFSRequest);
@@ -61,8 +62,6 @@ namespace OneFSServices
                 // Process One FS Result.
                 if (GetParticipantDemographicsHelper.Response != null)
                 {
-                    // Initialize runs only after the early-exit check, so a failed call never gets
-                    // the token applied to its result.
                     GetParticipantDemographicsHelper.Initialize(participantToken);
                     // From here on, the helper's response object is filled in place and replaces
                     // the fresh one created above.
@@ -199,6 +198,7 @@ namespace OneFSServices
                 // response when one exists.
                 participantTokenResponse = new ParticipantTokenSearchResult();
                 oneFSParticipantTokenResponse = new OE1FSTokenService.ParticipantLoginResponse();
+                GetParticipantTokenHelper.Initialize();
                 oneFSParticipantTokenResponse = InvokeOneFSserviceForParticipantToken(oneFSRequest);
 
                 // Check for the exceptions.
@@ -256,6 +256,7 @@ namespace OneFSServices
             {
                 participantItemsResponse = new ParticipantItemsSearchResult();
                 oneFSParticipantItemResponse = new ParticipantItemsResponse();
+                GetParticipantItemsHelper.Response = new ParticipantItemsSearchResult();
                 oneFSParticipantItemResponse = InvokeOneFSserviceForParticipantItems(oneFSRequest);
 
                 // Check for the exceptions.
@@ -364,6 +365,7 @@ namespace OneFSServices
             try
             {
                 encryptToMiniTokenSearchResult = new EncryptToMiniTokenSearchResult();
+                EncryptToMiniTokenResponseHelper.Response = new EncryptToMiniTokenSearchResult();
                 // Unlike the earlier requests, no placeholder response is created before the call.
                 oneFSEncryptToMiniTokenResponse = InvokeOneFSserviceForEncryptToMiniToken(oneFSRequest);
 
@@ -422,6 +424,7 @@ namespace OneFSServices
             try
             {
                 decryptFromMiniTokenResultSearch = new DecryptFromMiniTokenSearchResult();
+                DecryptFromMiniTokenResponseHelper.Response = new DecryptFromMiniTokenSearchResult();
                 oneFSDecryptFromMiniTokenResponse = InvokeOneFSserviceForDecryptFromMiniToken(oneFSRequest);
 
 
@@ -498,6 +501,7 @@ namespace OneFSServices
             try
             {
                 decryptMiniTokenToPaxTokenSearchResult = new DecryptMiniTokenToPaxTokenSearchResult();
+                DecryptMiniTokenToPaxTokenResponseHelper.Response = new DecryptMiniTokenToPaxTokenSearchResult();
                 oneFSDecryptMiniTokenToPaxTokenResponse = InvokeOneFSserviceForDecryptMiniTokenToPaxToken(oneFSRequest);
 
 
@@ -564,6 +568,7 @@ namespace OneFSServices
             try
             {
                 encryptToRedirectTokenSearchResult = new EncryptToRedirectTokenSearchResult();
+                EncryptToRedirectTokenResponseHelper.Response = new EncryptToRedirectTokenSearchResult();
                 oneFSEncryptToRedirectTokenResponse = InvokeOneFSserviceForEncryptToRedirectToken(oneFSRequest);
 
 

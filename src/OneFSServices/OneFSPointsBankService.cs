@@ -1130,7 +1130,7 @@ namespace OneFSServices
                 }
                 if (String.IsNullOrEmpty(clientId))
                 {
-                    DemographicsResponseHelper.Initialize(participantToken);
+                    DemographicsResponseHelper.Initialize(participantIdentity.participantToken);
                     var parameters = new Dictionary<string, string>()
                     {
                         {"RequiredFieldName", "ClientIdentifier"}
@@ -1141,7 +1141,7 @@ namespace OneFSServices
                 }
                 if (String.IsNullOrEmpty(programId))
                 {
-                    DemographicsResponseHelper.Initialize(participantToken);
+                    DemographicsResponseHelper.Initialize(participantIdentity.participantToken);
                     var parameters = new Dictionary<string, string>()
                     {
                         {"RequiredFieldName", "ProgramIdentifier"}
@@ -1184,7 +1184,7 @@ namespace OneFSServices
 
                 if (String.IsNullOrEmpty(clientId))
                 {
-                    this.PointBalanceResponseHelper.Initialize(participantToken);
+                    this.PointBalanceResponseHelper.Initialize(participantIdentity.participantToken);
                     var parameters = new Dictionary<string, string>()
                     {
                         {"RequiredFieldName", "ClientIdentifier"}
@@ -1195,7 +1195,7 @@ namespace OneFSServices
                 }
                 if (String.IsNullOrEmpty(programId))
                 {
-                    this.PointBalanceResponseHelper.Initialize(participantToken);
+                    this.PointBalanceResponseHelper.Initialize(participantIdentity.participantToken);
                     var parameters = new Dictionary<string, string>()
                     {
                         {"RequiredFieldName", "ProgramIdentifier"}
@@ -1459,6 +1459,7 @@ namespace OneFSServices
             {
                 demographicsResult = new DemographicsSearchResult();
                 oneFSResponse = new OneFSTokenService.ParticipantConfigurationsResponse();
+                DemographicsResponseHelper.Initialize(participantToken);
                 oneFSResponse = this.InvokeOneFSserviceForDemographics(oneFSRequest);
 
                 if (DemographicsResponseHelper.Response != null && DemographicsResponseHelper.Response.status != null)
@@ -1511,6 +1512,7 @@ namespace OneFSServices
             {
                 pointBalanceResult = new PointBalanceSearchResult();
                 oneFSResponse = new OneFSTokenService.ParticipantConfigurationsResponse();
+                PointBalanceResponseHelper.Initialize(participantToken);
                 oneFSResponse = this.InvokeOneFSserviceForPointBalance(oneFSRequest);
 
                 if (PointBalanceResponseHelper.Response != null && PointBalanceResponseHelper.Response.status != null)
