@@ -188,16 +188,23 @@ namespace OneFS.Tests
         [Fact]
         public void AnUnreachablePartnerGivesASubsystemError()
         {
+            var bank = new OneFSPointsBankService();
             partner.Server.Stop();
             try
             {
-                var result = new OneFSPointsBankService().PointBalance(Host.Program(new ParticipantIdentity { participantToken = "ANY" }));
+                var result = bank.PointBalance(Host.Program(new ParticipantIdentity { participantToken = "ANY" }));
                 Assert.Equal(Host.Code(ErrorFields.SUBSYTEM_EXCEPTION), result.status.StatusCode);
+                Assert.Equal(Host.Code(ErrorFields.SUBSYTEM_EXCEPTION), bank.AccountInfo(Host.Program(new ParticipantIdentity { participantToken = "ANY" })).status.StatusCode);
             }
             finally
             {
                 partner.Start();
             }
+
+            // The same instance answers the next calls with their own status, not the earlier error.
+            var identity = new ParticipantIdentity { participantToken = partner.Login() };
+            Assert.Equal(0, bank.AccountInfo(Host.Program(identity)).status.StatusCode);
+            Assert.Equal(0, bank.PointBalance(Host.Program(identity)).status.StatusCode);
         }
     }
 }
