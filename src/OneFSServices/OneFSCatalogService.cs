@@ -767,11 +767,10 @@ namespace OneFSServices
                         status.DetailedMessage = new System.Collections.ObjectModel.Collection<string>();
                     }
 
-                    // Error fields must have at least three '|' parts when a detailed message is
-                    // wanted, and at least three in all cases because part 2 is always read. Fewer
-                    // parts throw IndexOutOfRangeException.
+                    // Error fields must have at least three '|' parts, because part 2 is always
+                    // read. With fewer parts no status is set.
                     string[] errorComponents = errorMessage.Split('|');
-                    if (errorComponents.Length > 0)
+                    if (errorComponents.Length > 2)
                     {
                         // An unparseable leading part sets the code to 0, which callers elsewhere
                         // treat as not yet set.
@@ -825,7 +824,7 @@ namespace OneFSServices
                 // above, this always starts from a new status with one empty detailed message
                 // list.
                 string[] errorComponents = errorMessage.Split('|');
-                if (errorComponents.Length > 0)
+                if (errorComponents.Length > 2)
                 {
                     status.StatusCode = int.TryParse(errorComponents[0], out statusCode) ? statusCode : 0;
                     if (populateDetailedMessage)

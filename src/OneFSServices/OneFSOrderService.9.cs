@@ -511,7 +511,7 @@ namespace OneFSServices
                 }
                 var statuses = errorMessage.Split('|');
 
-                if (statuses.Count() != 0)
+                if (statuses.Count() > 2)
                 {
                     // A non-numeric first field gives status code 0.
                     status.StatusCode = (int.TryParse(statuses[0], out statusCode))
@@ -663,7 +663,7 @@ namespace OneFSServices
 
                 var serviceexceptionStatuses = errorMessage.Split('|');
 
-                if (serviceexceptionStatuses.Count() != 0)
+                if (serviceexceptionStatuses.Count() > 2)
                 {
 
                     serviceStatus.StatusCode = (int.TryParse(serviceexceptionStatuses[0], out statusCode))

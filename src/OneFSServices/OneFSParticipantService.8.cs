@@ -687,12 +687,12 @@ namespace OneFSServices
                 }
 
                 // errorMessage must split on '|' into at least three parts,
-                // "<code>|<detail>|<statusMessage>", or the indexing below throws. For example,
-                // "102|Invalid {id}|Failed" with parameters {"{id}": "42"} gives StatusCode 102,
+                // "<code>|<detail>|<statusMessage>", or no status is set. For example,
+                // "102|Invalid {id}|Failed" with parameters {"id": "42"} gives StatusCode 102,
                 // detail "Invalid 42" and StatusMessage "Failed".
                 string[] statusArray = errorMessage.Split('|');
 
-                if (statusArray.Length != 0)
+                if (statusArray.Length > 2)
                 {
                     // A non-numeric first part gives StatusCode 0, which the contract in the
                     // sibling overload treats as success.
@@ -904,7 +904,7 @@ namespace OneFSServices
                 // Parse error messages in the format <error-number>|<message>
                 string[] statusArray = errorMessage.Split('|');
 
-                if (statusArray.Length != 0)
+                if (statusArray.Length > 2)
                 {
                     status.StatusCode = int.TryParse(statusArray[0], out statusCode) ? statusCode : 0;
 

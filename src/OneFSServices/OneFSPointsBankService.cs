@@ -2035,7 +2035,7 @@ namespace OneFSServices
                 // RequiredFieldName mapped to ParticipantToken gives code 5, detail "Missing
                 // ParticipantToken" and message "Bad request".
                 string[] error = errorMessage.Split('|');
-                if (error.Length > 0)
+                if (error.Length > 2)
                 {
                     // StatusCode is 0 when the first segment is not an int.
                     status.StatusCode = (int.TryParse(error[0], out tryStatusCode)) ? tryStatusCode : 0;
@@ -2146,7 +2146,7 @@ namespace OneFSServices
                 status = new ServiceStatus();
                 status.DetailedMessage = new System.Collections.ObjectModel.Collection<string>();
                 string[] error = errorMessage.Split('|');
-                if (error.Length > 0)
+                if (error.Length > 2)
                 {
                     status.StatusCode = (int.TryParse(error[0], out tryStatusCode)) ? tryStatusCode : 0;
                     if (populateDetailedMessage)

@@ -39,7 +39,7 @@ namespace OneFSServices.Utilities
                 Response.status = new ServiceStatus();
             }
             var errorParts = errorMessage.Split('|');
-            if (errorParts.Length > 0)
+            if (errorParts.Length > 2)
             {
                 Response.status.StatusCode = int.TryParse(errorParts[0], out statusCode) ? statusCode : 0;
                 desc = errorParts[1];
