@@ -302,7 +302,7 @@ namespace OneFSServices
 				{
 					#region Populate MARS Error Code/Msg for the Prefix + ErrorNum
 					ErrorCodeMap errorCodeObject;
-					bool errorCdNotMapped = false;
+					bool errorCdMapped = false;
 					errorCodeObject = new ErrorCodeMap();
 					PopulateErrorCodeObject(errorCodeObject);
 					#endregion
@@ -321,17 +321,16 @@ namespace OneFSServices
 								// status code becomes 0 and the mapped message is still used.
 								response.status.StatusCode = long.TryParse(item.MarsStatusCode, out temp) ? temp : 0L;
 								response.status.StatusMessage = item.MarsStatusMessage;
-								// The flag is set when a mapping is found, despite its name.
-								// Leaving it false is what sends control to the generic fallback
-								// code below.
-								errorCdNotMapped = true;
+								// Leaving the flag false is what sends control to the generic
+								// fallback code below.
+								errorCdMapped = true;
 								break;
 							}
 						}
 
 						// No mapping matched the prefix+number key, so the status falls back to a
 						// fixed generic code and message.
-						if (!errorCdNotMapped)
+						if (!errorCdMapped)
 						{
 							response.status.StatusCode = 102L;
 							response.status.StatusMessage = "Please re-check the OrderStatus Request.Data Validation with 1FS";

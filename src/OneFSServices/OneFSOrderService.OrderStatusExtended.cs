@@ -38,17 +38,17 @@ namespace OneFSServices
                     if (_1FSresponse.OrderStatusResponses != null && _1FSresponse.OrderStatusResponses.Length > 0 && _1FSresponse.OrderStatusResponses[0].OrderStatusErrorRecords != null && _1FSresponse.OrderStatusResponses[0].OrderStatusErrorRecords.Length > 0)
                     {
 
-                        foreach (var item1 in map.ErrCdMappings)
+                        foreach (var mapping in map.ErrCdMappings)
                         {
                             // The lookup key is the error prefix and error number joined with no
                             // separator. The first mapping that lists that key wins, so the order
                             // of ErrCdMappings matters when a key appears twice.
-                            if (item1.OneFSErrorCodes.Any(e => e.Equals(_1FSresponse.OrderStatusResponses[0].OrderStatusErrorRecords[0].ErrorPrefix + _1FSresponse.OrderStatusResponses[0].OrderStatusErrorRecords[0].ErrorNumber)))
+                            if (mapping.OneFSErrorCodes.Any(e => e.Equals(_1FSresponse.OrderStatusResponses[0].OrderStatusErrorRecords[0].ErrorPrefix + _1FSresponse.OrderStatusResponses[0].OrderStatusErrorRecords[0].ErrorNumber)))
                             {
                                 // A MarsStatusCode that is not a valid long becomes status code 0
                                 // rather than throwing.
-                                response.status.StatusCode = Int64.TryParse(item1.MarsStatusCode, out long y) ? y : 0;
-                                response.status.StatusMessage = item1.MarsStatusMessage;
+                                response.status.StatusCode = Int64.TryParse(mapping.MarsStatusCode, out long statusCode) ? statusCode : 0;
+                                response.status.StatusMessage = mapping.MarsStatusMessage;
                                 caughtError = true;
                                 break;
                             }
@@ -93,7 +93,6 @@ namespace OneFSServices
         }
 
         /// <summary>  
-        /// SIR 21902696: web service is not returning the correct data by version (mmsserviceconfiguration1.0.0.0/mmsserviceconfigurationrewardgateway1.0.2.8) 
         /// This method build the request fro getOrderStatusExtended
         /// </summary>
         private OrderStatusesRequest BuildOrderStatusExtendedRequest(OrderStatusExtendedSearchOptions request, MarsFramework.Entities.ApplicationData appData)
@@ -214,7 +213,6 @@ namespace OneFSServices
         }
 
         /// <summary>
-        /// SIR 21902696: co-pilot is not returning the correct data by version (mmsserviceconfiguration1.0.0.0/mmsserviceconfigurationrewardgateway1.0.2.8) 
         /// this process the method response from 1FS to get the OneFSOrderService custom object
         /// </summary>
         private OrderStatusExtendedSearchResult ProcessOrderStatusExtendedResponse(OrderStatusesRequest _1FSrequest, OrderStatusExtendedSearchOptions request, MarsFramework.Entities.ApplicationData appData)
@@ -330,7 +328,6 @@ namespace OneFSServices
         }
 
         /// <summary>
-        /// SIR 21902696: co-pilot is not returning the correct data by version (mmsserviceconfiguration1.0.0.0/mmsserviceconfigurationrewardgateway1.0.2.8) 
         /// handles the one fs web service call for getOrderStatusesExtended method
         /// </summary>
         private OrderStatusesExtendedResponse InvokeOneFSServiceForGetOrderStatusesExtended(OrderStatusesRequest _1FSrequest)

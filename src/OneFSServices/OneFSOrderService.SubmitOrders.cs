@@ -320,7 +320,7 @@ namespace OneFSServices
         {
             Obvifen.MMS.Entities.Order.SubmitOrdersSearchResult searchResponse = null;
             OE1FSUniversalOrderService.SubmitOrdersResponse _1FSResponse = null;
-            string url;
+            string methodIdentifier;
             bool failFraudOrder;
             bool RejectStatusError = false;
 
@@ -328,13 +328,13 @@ namespace OneFSServices
             {
                 searchResponse = new Obvifen.MMS.Entities.Order.SubmitOrdersSearchResult();
                 _1FSResponse = new OE1FSUniversalOrderService.SubmitOrdersResponse();
-                url = appData.GetAttributeValueByCd("MethodId");
+                methodIdentifier = appData.GetAttributeValueByCd("MethodId");
                 // A missing or unparsable attribute makes TryParse leave failFraudOrder false, so
                 // fraud rejections then never keep the call from being reported as a success
                 // further down.
                 bool.TryParse(appData.GetAttributeValueByCd("FraudStatusReject_FailOrder"), out failFraudOrder);
                 this.SubmitOrdersResponseHelper.Initialize(request);
-                _1FSResponse = InvokeOneFSServiceForSubmitOrders(_1FSrequest, url);
+                _1FSResponse = InvokeOneFSServiceForSubmitOrders(_1FSrequest, methodIdentifier);
                 if (this.SubmitOrdersResponseHelper.Response != null && this.SubmitOrdersResponseHelper.Response.status != null)
                 {
                     long statuscode = this.SubmitOrdersResponseHelper.Response.status.StatusCode;

@@ -26,11 +26,11 @@ namespace OneFSServices
         private ParticipantConfigurationSearchResult ProcessParticipantConfigurationRequest(OE1FSTokenService.ParticipantConfigurationsRequest oneFSRequest)
         {
             OE1FSTokenService.ParticipantConfigurationsResponse oneFSResponse = null;
-            ParticipantConfigurationSearchResult payresult = null;
+            ParticipantConfigurationSearchResult configurationResult = null;
 
             try
             {
-                payresult = new ParticipantConfigurationSearchResult();
+                configurationResult = new ParticipantConfigurationSearchResult();
                 oneFSResponse = new OE1FSTokenService.ParticipantConfigurationsResponse();
 
                 GetParticipantConfigurationHelper.Response = new ParticipantConfigurationSearchResult();
@@ -53,10 +53,10 @@ namespace OneFSServices
 
                 if (GetParticipantConfigurationHelper.Response != null)
                 {
-                    // From here on, payresult is the same object the helper holds, not a copy.
+                    // From here on, configurationResult is the same object the helper holds, not a copy.
                     // Every field set below overwrites the stored result in place, and fields the
                     // new response leaves out keep their earlier values.
-                    payresult = GetParticipantConfigurationHelper.Response;
+                    configurationResult = GetParticipantConfigurationHelper.Response;
                 }
 
                 //Map Response
@@ -64,39 +64,39 @@ namespace OneFSServices
                 {
                     // A missing origination date is stored as an empty string, so consumers never
                     // see null here.
-                    payresult.configurationOriginationDate = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ConfigurationOriginationDate == null) ? string.Empty : oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ConfigurationOriginationDate;
+                    configurationResult.configurationOriginationDate = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ConfigurationOriginationDate == null) ? string.Empty : oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ConfigurationOriginationDate;
 
                     if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup != null)
                     {
-                        payresult.clientSetup = new Obvifen.MMS.Entities.Participant.ClientSetup();
+                        configurationResult.clientSetup = new Obvifen.MMS.Entities.Participant.ClientSetup();
 
-                        payresult.clientSetup.businessModel = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.BusinessModel;
-                        payresult.clientSetup.clientLogoURL = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ClientLogoURL;
-                        payresult.clientSetup.clientSetupType = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ClientSetupType;
-                        payresult.clientSetup.clientInvoiceFilter = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ClientInvoiceFilter;
+                        configurationResult.clientSetup.businessModel = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.BusinessModel;
+                        configurationResult.clientSetup.clientLogoURL = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ClientLogoURL;
+                        configurationResult.clientSetup.clientSetupType = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ClientSetupType;
+                        configurationResult.clientSetup.clientInvoiceFilter = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ClientInvoiceFilter;
                         // float.TryParse uses the current culture. A value such as "0.01" becomes
                         // 0.01f, while an empty, null or unparseable string becomes null instead
                         // of throwing.
-                        payresult.clientSetup.dollarsPerPointConversionRate = (float.TryParse(oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.DollarsPerPointConversionRate, out float dollarsPerPointRate) ?  (float?)dollarsPerPointRate : null);
-                        payresult.clientSetup.minimumExternalPaymentPercent = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.MinimumExternalPaymentPercent;
+                        configurationResult.clientSetup.dollarsPerPointConversionRate = (float.TryParse(oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.DollarsPerPointConversionRate, out float dollarsPerPointRate) ?  (float?)dollarsPerPointRate : null);
+                        configurationResult.clientSetup.minimumExternalPaymentPercent = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.MinimumExternalPaymentPercent;
                         // This default stands unless a MAXIMUM_CASH_ADDITION custom parameter
                         // appears below and overwrites it. Keep this assignment above the
                         // parameter loop, or the loop's value would be replaced by the default.
-                        payresult.clientSetup.maximumExternalPaymentPercent = "0.0";
-                        payresult.clientSetup.externalPaymentForShippingSurchargeType = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ExternalPaymentForShippingSurchargeType;
-                        payresult.clientSetup.externalPaymentForFeesType = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ExternalPaymentForFeesType;
-                        payresult.clientSetup.feesRefundType = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.FeesRefundType;
+                        configurationResult.clientSetup.maximumExternalPaymentPercent = "0.0";
+                        configurationResult.clientSetup.externalPaymentForShippingSurchargeType = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ExternalPaymentForShippingSurchargeType;
+                        configurationResult.clientSetup.externalPaymentForFeesType = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ExternalPaymentForFeesType;
+                        configurationResult.clientSetup.feesRefundType = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.FeesRefundType;
                         // A missing flag stays null, so "not set" remains distinct from false.
-                        payresult.clientSetup.obvifenRegistersTaxes = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ObvifenRegistersTaxes.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ObvifenRegistersTaxes.Value : (bool?)null);
-                        payresult.clientSetup.programSegment = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ProgramSegment;
-                        payresult.clientSetup.projectNumber= oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ProjectNumber;
+                        configurationResult.clientSetup.obvifenRegistersTaxes = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ObvifenRegistersTaxes.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ObvifenRegistersTaxes.Value : (bool?)null);
+                        configurationResult.clientSetup.programSegment = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ProgramSegment;
+                        configurationResult.clientSetup.projectNumber= oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ProjectNumber;
 
                         // Each collection below is created only when the source array has entries.
                         // When it does not, the target stays at its prior value, which may be
                         // null, instead of becoming an empty collection.
                         if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ClientSetupCustomParameters != null && oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ClientSetupCustomParameters.Length > 0)
                         {
-                            payresult.clientSetup.clientSetupCustomParameters = new Collection<Obvifen.MMS.Entities.Common.CustomParameter>();
+                            configurationResult.clientSetup.clientSetupCustomParameters = new Collection<Obvifen.MMS.Entities.Common.CustomParameter>();
                             
                             foreach (OneFSServices.CustomParameter item in oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ClientSetupCustomParameters)
                             {
@@ -112,13 +112,13 @@ namespace OneFSServices
 
                                     BuildCustomParameterField(customParameter, item);
 
-                                    payresult.clientSetup.clientSetupCustomParameters.Add(customParameter);
+                                    configurationResult.clientSetup.clientSetupCustomParameters.Add(customParameter);
                                 }
                                 else if (item.ParameterName.ToUpper() == "MAXIMUM_CASH_ADDITION")
                                 {
                                     // If the parameter appears more than once, the last one in the
                                     // array wins.
-                                    payresult.clientSetup.maximumExternalPaymentPercent = item.ParameterValue;
+                                    configurationResult.clientSetup.maximumExternalPaymentPercent = item.ParameterValue;
                                 }
                             }
                         }
@@ -127,7 +127,7 @@ namespace OneFSServices
                         // The order of the source array is kept.
                         if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ApprovedObvifenPayments != null && oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ApprovedObvifenPayments.Length > 0)
                         {
-                            payresult.clientSetup.approvedObvifenPayments = new Collection<Obvifen.MMS.Entities.Billing.PaymentRecord>();
+                            configurationResult.clientSetup.approvedObvifenPayments = new Collection<Obvifen.MMS.Entities.Billing.PaymentRecord>();
 
                             foreach (OneFSServices.PaymentRecord item in oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.ApprovedObvifenPayments)
                             {
@@ -159,7 +159,7 @@ namespace OneFSServices
                                 paymentRecord.paymentDollarAmount = item.PaymentDollarAmount;
                                 paymentRecord.paymentPointAmount = item.PaymentPointAmount;
                                 paymentRecord.paymentType = item.PaymentType;
-                                payresult.clientSetup.approvedObvifenPayments.Add(paymentRecord);
+                                configurationResult.clientSetup.approvedObvifenPayments.Add(paymentRecord);
                             }
                         }
 
@@ -168,7 +168,7 @@ namespace OneFSServices
                         // was stored before.
                         if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.OrderItemConfigurations != null && oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.OrderItemConfigurations.Length > 0)
                         {
-                            payresult.clientSetup.orderItemConfigurations = new Collection<Obvifen.MMS.Entities.Participant.OrderItemConfiguration>();
+                            configurationResult.clientSetup.orderItemConfigurations = new Collection<Obvifen.MMS.Entities.Participant.OrderItemConfiguration>();
 
                             foreach (OneFSServices.OrderItemConfiguration orderItemConfiguration in oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ClientSetup.OrderItemConfigurations)
                             {
@@ -330,7 +330,7 @@ namespace OneFSServices
                                 orderItemConfiguration1.dollarsPerPointConversionRate = (float.TryParse(orderItemConfiguration.DollarsPerPointConversionRate, out float dollarsperpointRate) ? (float?)dollarsperpointRate : null);
                                 orderItemConfiguration1.minimumExternalPaymentPercent = orderItemConfiguration.MinimumExternalPaymentPercent;
                                 orderItemConfiguration1.maximumExternalPaymentPercent = orderItemConfiguration.MaximumExternalPaymentPercent;
-                                payresult.clientSetup.orderItemConfigurations.Add(orderItemConfiguration1);
+                                configurationResult.clientSetup.orderItemConfigurations.Add(orderItemConfiguration1);
                             }
                         } 
                     }
@@ -338,28 +338,28 @@ namespace OneFSServices
                     // A new participant setup replaces any stored one whenever the response maps
                     // at all. The point-balance and identification steps below write into this
                     // object, so they rely on it having been created here.
-                    payresult.participantSetup = new ParticipantInfoParticipantSetup();
+                    configurationResult.participantSetup = new ParticipantInfoParticipantSetup();
                     // This collection is always created, even when ParticipantSetup is null. The
                     // demographics custom parameters further down are appended to it, so it must
                     // exist before that step. Because of this, callers see an empty collection
                     // rather than null when there are no parameters.
-                    payresult.participantSetup.participantSetupCustomParameters = new Collection<Obvifen.MMS.Entities.Common.CustomParameter>();
+                    configurationResult.participantSetup.participantSetupCustomParameters = new Collection<Obvifen.MMS.Entities.Common.CustomParameter>();
 
                     if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup != null)
                     {
-                        payresult.participantSetup.allowRedemption = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.AllowRedemption.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.AllowRedemption.Value : (bool?)null);
+                        configurationResult.participantSetup.allowRedemption = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.AllowRedemption.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.AllowRedemption.Value : (bool?)null);
                         // These flags are turned into text. A present value becomes "True" or
                         // "False", and an absent one becomes an empty string rather than null.
-                        payresult.participantSetup.anonymousParticipant = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.AnonymousParticipant.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.AnonymousParticipant.ToString() : string.Empty);
-                        payresult.participantSetup.customerServiceSurrogate = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.CustomerServiceSurrogate.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.CustomerServiceSurrogate.ToString() : string.Empty);
-                        payresult.participantSetup.customerServiceSurrogateID = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.CustomerServiceSurrogateID;
-                        payresult.participantSetup.customerServiceSurrogateType = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.CustomerServiceSurrogateType;
-                        payresult.participantSetup.collectUpdateDemographics = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.CollectUpdateDemographics.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.CollectUpdateDemographics.ToString() : string.Empty);
-                        payresult.participantSetup.addressRequired = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.AddressRequired.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.AddressRequired.Value : (bool?)null);
-                        payresult.participantSetup.addressEditable = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.AddressEditable.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.AddressEditable.Value : (bool?)null);
-                        payresult.participantSetup.emailRequired = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.EmailRequired.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.EmailRequired.Value : (bool?)null);
-                        payresult.participantSetup.emailEditable = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.EmailEditable.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.EmailEditable.Value : (bool?)null);
-                        payresult.participantSetup.redirectorURL = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.RedirectorURL;
+                        configurationResult.participantSetup.anonymousParticipant = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.AnonymousParticipant.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.AnonymousParticipant.ToString() : string.Empty);
+                        configurationResult.participantSetup.customerServiceSurrogate = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.CustomerServiceSurrogate.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.CustomerServiceSurrogate.ToString() : string.Empty);
+                        configurationResult.participantSetup.customerServiceSurrogateID = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.CustomerServiceSurrogateID;
+                        configurationResult.participantSetup.customerServiceSurrogateType = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.CustomerServiceSurrogateType;
+                        configurationResult.participantSetup.collectUpdateDemographics = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.CollectUpdateDemographics.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.CollectUpdateDemographics.ToString() : string.Empty);
+                        configurationResult.participantSetup.addressRequired = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.AddressRequired.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.AddressRequired.Value : (bool?)null);
+                        configurationResult.participantSetup.addressEditable = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.AddressEditable.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.AddressEditable.Value : (bool?)null);
+                        configurationResult.participantSetup.emailRequired = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.EmailRequired.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.EmailRequired.Value : (bool?)null);
+                        configurationResult.participantSetup.emailEditable = (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.EmailEditable.HasValue ? oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.EmailEditable.Value : (bool?)null);
+                        configurationResult.participantSetup.redirectorURL = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.RedirectorURL;
 
                         if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.ParticipantSetupCustomParameters != null && oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.ParticipantSetupCustomParameters.Length > 0)
                         {
@@ -369,7 +369,7 @@ namespace OneFSServices
 
                                 BuildCustomParameterField(customParameter, item);
 
-                                payresult.participantSetup.participantSetupCustomParameters.Add(customParameter);
+                                configurationResult.participantSetup.participantSetupCustomParameters.Add(customParameter);
                             }
                         }
 
@@ -377,7 +377,7 @@ namespace OneFSServices
                         // lists at least one.
                         if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.RedirectorLocations != null && oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.RedirectorLocations.Length > 0)
                         {
-                            payresult.participantSetup.redirectorLocations = new Collection<Obvifen.MMS.Entities.Common.RedirectorLocation>();
+                            configurationResult.participantSetup.redirectorLocations = new Collection<Obvifen.MMS.Entities.Common.RedirectorLocation>();
 
                             foreach (OneFSServices.RedirectorLocation item in oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantSetup.RedirectorLocations)
                             {
@@ -409,7 +409,7 @@ namespace OneFSServices
                                     }
                                 }
 
-                                payresult.participantSetup.redirectorLocations.Add(redirectorLocation);
+                                configurationResult.participantSetup.redirectorLocations.Add(redirectorLocation);
                             }
                         }
                     }
@@ -418,8 +418,8 @@ namespace OneFSServices
                     {
                         // Only the first point balance supplies the payment type and description.
                         // Any further balances are ignored.
-                        payresult.participantSetup.paymentType = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantPointBalances[0].PaymentType;
-                        payresult.participantSetup.paymentTypeDescription = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantPointBalances[0].PaymentTypeDescription;
+                        configurationResult.participantSetup.paymentType = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantPointBalances[0].PaymentType;
+                        configurationResult.participantSetup.paymentTypeDescription = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantPointBalances[0].PaymentTypeDescription;
                     }
 
                     if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics != null)
@@ -429,18 +429,18 @@ namespace OneFSServices
                             // The identification is created fresh. When the identifier or client
                             // identifier is missing, participantID, subClient and product are left
                             // unset on it.
-                            payresult.participantSetup.participantIdentification = new ParticipantInfoParticipantIdentification();
+                            configurationResult.participantSetup.participantIdentification = new ParticipantInfoParticipantIdentification();
 
-                            payresult.participantSetup.participantIdentification.uniqueParticipantToken = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.UniqueParticipantToken;
+                            configurationResult.participantSetup.participantIdentification.uniqueParticipantToken = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.UniqueParticipantToken;
 
                             if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.UniqueParticipantIdentifier != null)
                             {
-                                payresult.participantSetup.participantIdentification.participantID = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.UniqueParticipantIdentifier.ParticipantID;
+                                configurationResult.participantSetup.participantIdentification.participantID = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.UniqueParticipantIdentifier.ParticipantID;
 
                                 if (oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.UniqueParticipantIdentifier.UniqueClientIdentifier != null)
                                 {
-                                    payresult.participantSetup.participantIdentification.subClient = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.UniqueParticipantIdentifier.UniqueClientIdentifier.SubClient;
-                                    payresult.participantSetup.participantIdentification.product = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.UniqueParticipantIdentifier.UniqueClientIdentifier.Product;
+                                    configurationResult.participantSetup.participantIdentification.subClient = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.UniqueParticipantIdentifier.UniqueClientIdentifier.SubClient;
+                                    configurationResult.participantSetup.participantIdentification.product = oneFSResponse.ParticipantConfigurationResponses[0].ParticipantConfiguration.ParticipantDemographics.ParticipantIdentification.UniqueParticipantIdentifier.UniqueClientIdentifier.Product;
                                 }
                             }
                         }
@@ -456,17 +456,17 @@ namespace OneFSServices
                                 // Demographics custom parameters go into the same list as the
                                 // participant setup parameters, after them. Consumers cannot tell
                                 // the two sources apart by position alone.
-                                payresult.participantSetup.participantSetupCustomParameters.Add(customParameter);
+                                configurationResult.participantSetup.participantSetupCustomParameters.Add(customParameter);
                             }
                         }
                     }
                 }
 
                 // Build the response
-                payresult.status = new ServiceStatus();
+                configurationResult.status = new ServiceStatus();
                 // The status is always rebuilt from the fresh response, even when nothing was
                 // mapped. The result's status therefore reflects this call, not the stored one.
-                BuildResponseStatusField(payresult.status, oneFSResponse);
+                BuildResponseStatusField(configurationResult.status, oneFSResponse);
             }
             catch
             {
@@ -474,7 +474,7 @@ namespace OneFSServices
                 // stack trace is kept.
                 throw;
             }
-            return payresult;
+            return configurationResult;
         }
     }
 }

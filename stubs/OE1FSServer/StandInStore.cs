@@ -180,9 +180,9 @@ namespace OE1FSServer
         }
 
         /// <summary>
-        /// The fault for an operation of the contracts that the adapter never calls (or that a
-        /// later issue adds): a plain fault whose reason says so. (See StandInFaults for how it
-        /// reaches the client under Mono.)
+        /// The fault for an operation of the contracts that the adapter never calls: a plain
+        /// fault whose reason says so. (See StandInFaults for how it reaches the client under
+        /// Mono.)
         /// </summary>
         public static FaultException NotServed(string operation)
         {
