@@ -264,11 +264,7 @@ namespace OneFSServices
             }
             finally
             {
-                if (theClient != null)
-                {
-                    try { if (theClient.State == CommunicationState.Faulted) theClient.Abort(); else theClient.Close(); }
-                    catch { theClient.Abort(); }
-                }
+                CloseOrAbortClient(theClient);
                 theClient = null;
                 _1FSrequest = null;
             }
@@ -594,11 +590,7 @@ namespace OneFSServices
             }
             finally
             {
-                if (theClient != null)
-                {
-                    try { if (theClient.State == CommunicationState.Faulted) theClient.Abort(); else theClient.Close(); }
-                    catch { theClient.Abort(); }
-                }
+                CloseOrAbortClient(theClient);
                 theClient = null;
                 _1FSrequest = null;
             }

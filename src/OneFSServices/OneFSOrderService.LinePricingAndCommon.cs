@@ -224,18 +224,7 @@ namespace OneFSServices
 			}
 			finally
 			{
-				if (oneFSWebServiceClient != null)
-				{
-					if (oneFSWebServiceClient.State == CommunicationState.Faulted)
-					{
-						oneFSWebServiceClient.Abort();
-					}
-					else
-					{
-						try { oneFSWebServiceClient.Close(); }
-						catch { oneFSWebServiceClient.Abort(); }
-					}
-				}
+				CloseOrAbortClient(oneFSWebServiceClient);
 				oneFSWebServiceClient = null;
 				_1FSrequest = null;
 			}
@@ -582,6 +571,34 @@ namespace OneFSServices
                 // Track whether or not Dispose has been called.
                 disposed = true;
 
+            }
+        }
+
+        /// <summary>
+        /// Closes the client channel, or aborts it if it is faulted or cannot be closed.
+        /// </summary>
+        /// <param name="client">The client to release; may be null.</param>
+        private static void CloseOrAbortClient(ICommunicationObject client)
+        {
+            if (client == null)
+            {
+                return;
+            }
+
+            try
+            {
+                if (client.State == CommunicationState.Faulted)
+                {
+                    client.Abort();
+                }
+                else
+                {
+                    client.Close();
+                }
+            }
+            catch (Exception)
+            {
+                client.Abort();
             }
         }
         #endregion

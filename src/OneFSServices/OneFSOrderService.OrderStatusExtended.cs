@@ -400,28 +400,7 @@ namespace OneFSServices
             }
             finally
             {
-                if (client != null)
-                {
-                    try
-                    {
-                        if (client.State == CommunicationState.Faulted)
-                        {
-                            client.Abort();
-                        }
-                        else
-                        {
-                            client.Close();
-                        }
-                    }
-                    catch (CommunicationException)
-                    {
-                        client.Abort();
-                    }
-                    catch (TimeoutException)
-                    {
-                        client.Abort();
-                    }
-                }
+                CloseOrAbortClient(client);
                 client = null;
                 _1FSrequest = null;
             }

@@ -123,11 +123,7 @@ namespace OneFSServices
             {
                 // The client is closed, or aborted when it cannot close cleanly. The parameter is
                 // cleared only locally, and the caller's request reference is unaffected.
-                if (_1FSUniversalOrderServiceClient != null)
-                {
-                    try { if (_1FSUniversalOrderServiceClient.State == CommunicationState.Faulted) _1FSUniversalOrderServiceClient.Abort(); else _1FSUniversalOrderServiceClient.Close(); }
-                    catch { _1FSUniversalOrderServiceClient.Abort(); }
-                }
+                CloseOrAbortClient(_1FSUniversalOrderServiceClient);
                 _1FSUniversalOrderServiceClient = null;
                 _1FSrequest = null;
             }

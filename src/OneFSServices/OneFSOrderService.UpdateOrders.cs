@@ -871,24 +871,7 @@ namespace OneFSServices
             {
                 // The channel is closed, or aborted when it cannot close cleanly, and the local
                 // references are cleared. The response field is still returned after this.
-                if (_1FSChannel != null)
-                {
-                    if (_1FSChannel.State == CommunicationState.Faulted)
-                    {
-                        _1FSChannel.Abort();
-                    }
-                    else
-                    {
-                        try
-                        {
-                            _1FSChannel.Close();
-                        }
-                        catch
-                        {
-                            _1FSChannel.Abort();
-                        }
-                    }
-                }
+                CloseOrAbortClient(_1FSChannel);
                 _1FSChannel = null;
                 _1FSrequest = null;
             }

@@ -313,11 +313,7 @@ namespace OneFSServices
             }
             finally
             {
-                if (_1FSClient != null)
-                {
-                    try { if (_1FSClient.State == CommunicationState.Faulted) _1FSClient.Abort(); else _1FSClient.Close(); }
-                    catch { _1FSClient.Abort(); }
-                }
+                CloseOrAbortClient(_1FSClient);
                 _1FSClient = null;
                 _1FSrequest = null;
             }

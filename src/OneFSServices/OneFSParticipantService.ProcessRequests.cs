@@ -696,28 +696,7 @@ namespace OneFSServices
             }
             finally
             {
-                if (client != null)
-                {
-                    if (client.State == CommunicationState.Faulted)
-                    {
-                        client.Abort();
-                    }
-                    else
-                    {
-                        try
-                        {
-                            client.Close();
-                        }
-                        catch (CommunicationException)
-                        {
-                            client.Abort();
-                        }
-                        catch (TimeoutException)
-                        {
-                            client.Abort();
-                        }
-                    }
-                }
+                CloseOrAbortClient(client);
             }
             return oneFSParticipantConfigurationsResponse;
         }

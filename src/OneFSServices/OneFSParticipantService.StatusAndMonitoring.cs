@@ -98,24 +98,7 @@ namespace OneFSServices
             }
             finally
             {
-                if (webServiceClient != null)
-                {
-                    if (webServiceClient.State == CommunicationState.Faulted)
-                    {
-                        webServiceClient.Abort();
-                    }
-                    else
-                    {
-                        try
-                        {
-                            webServiceClient.Close();
-                        }
-                        catch
-                        {
-                            webServiceClient.Abort();
-                        }
-                    }
-                }
+                CloseOrAbortClient(webServiceClient);
             }
 
             // If the call fails after the placeholder instance is created, this returns that empty

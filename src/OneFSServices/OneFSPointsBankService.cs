@@ -1670,7 +1670,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseClient(client);
+                CloseOrAbortClient(client);
             }
 
             return oneFSResponse;
@@ -1734,7 +1734,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseClient(client);
+                CloseOrAbortClient(client);
             }
 
             return oneFSResponse;
@@ -1798,7 +1798,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseClient(client);
+                CloseOrAbortClient(client);
             }
 
             return oneFSResponse;
@@ -1807,7 +1807,7 @@ namespace OneFSServices
         /// <summary>
         /// Closes the service client, or aborts it when it is faulted or cannot close cleanly.
         /// </summary>
-        private void CloseClient(ICommunicationObject client)
+        private static void CloseOrAbortClient(ICommunicationObject client)
         {
             if (client == null)
             {
