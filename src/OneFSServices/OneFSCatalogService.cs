@@ -497,11 +497,7 @@ namespace OneFSServices
             }
             finally
             {
-                if (_1FSServiceClient != null)
-                {
-                    try { if (_1FSServiceClient.State == CommunicationState.Faulted) _1FSServiceClient.Abort(); else _1FSServiceClient.Close(); }
-                    catch { _1FSServiceClient.Abort(); }
-                }
+                ServiceClientHelper.CloseOrAbort(_1FSServiceClient);
             }
             // This method never throws for a failed call. The caller must go by serviceCallStatus
             // and not by whether a response came back.

@@ -264,7 +264,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseOrAbortClient(theClient);
+                ServiceClientHelper.CloseOrAbort(theClient);
                 theClient = null;
                 _1FSrequest = null;
             }
@@ -590,7 +590,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseOrAbortClient(theClient);
+                ServiceClientHelper.CloseOrAbort(theClient);
                 theClient = null;
                 _1FSrequest = null;
             }

@@ -224,7 +224,7 @@ namespace OneFSServices
 			}
 			finally
 			{
-				CloseOrAbortClient(oneFSWebServiceClient);
+				ServiceClientHelper.CloseOrAbort(oneFSWebServiceClient);
 				oneFSWebServiceClient = null;
 				_1FSrequest = null;
 			}
@@ -571,34 +571,6 @@ namespace OneFSServices
                 // Track whether or not Dispose has been called.
                 disposed = true;
 
-            }
-        }
-
-        /// <summary>
-        /// Closes the client channel, or aborts it if it is faulted or cannot be closed.
-        /// </summary>
-        /// <param name="client">The client to release; may be null.</param>
-        private static void CloseOrAbortClient(ICommunicationObject client)
-        {
-            if (client == null)
-            {
-                return;
-            }
-
-            try
-            {
-                if (client.State == CommunicationState.Faulted)
-                {
-                    client.Abort();
-                }
-                else
-                {
-                    client.Close();
-                }
-            }
-            catch (Exception)
-            {
-                client.Abort();
             }
         }
         #endregion

@@ -400,7 +400,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseOrAbortClient(client);
+                ServiceClientHelper.CloseOrAbort(client);
                 client = null;
                 _1FSrequest = null;
             }

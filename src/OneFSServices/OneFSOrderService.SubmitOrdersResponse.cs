@@ -1,4 +1,5 @@
 using System;
+using OneFSServices.Utilities;
 using System.Collections.Generic;
 using System.Linq;
 using Orders = Obvifen.MMS.Entities.Order;
@@ -123,7 +124,7 @@ namespace OneFSServices
             {
                 // The client is closed, or aborted when it cannot close cleanly. The parameter is
                 // cleared only locally, and the caller's request reference is unaffected.
-                CloseOrAbortClient(_1FSUniversalOrderServiceClient);
+                ServiceClientHelper.CloseOrAbort(_1FSUniversalOrderServiceClient);
                 _1FSUniversalOrderServiceClient = null;
                 _1FSrequest = null;
             }

@@ -871,7 +871,7 @@ namespace OneFSServices
             {
                 // The channel is closed, or aborted when it cannot close cleanly, and the local
                 // references are cleared. The response field is still returned after this.
-                CloseOrAbortClient(_1FSChannel);
+                ServiceClientHelper.CloseOrAbort(_1FSChannel);
                 _1FSChannel = null;
                 _1FSrequest = null;
             }

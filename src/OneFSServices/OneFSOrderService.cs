@@ -313,7 +313,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseOrAbortClient(_1FSClient);
+                ServiceClientHelper.CloseOrAbort(_1FSClient);
                 _1FSClient = null;
                 _1FSrequest = null;
             }

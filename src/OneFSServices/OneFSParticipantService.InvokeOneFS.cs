@@ -101,7 +101,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseOrAbortClient(oneFSTokenWebServiceClient);
+                ServiceClientHelper.CloseOrAbort(oneFSTokenWebServiceClient);
             }
             // Callers should tell success from failure by the errors added to the helper, because
             // a failed call still returns a non-null empty response whenever line 37 has run.
@@ -190,7 +190,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseOrAbortClient(oneFSTokenWebServiceClient);
+                ServiceClientHelper.CloseOrAbort(oneFSTokenWebServiceClient);
             }
             // After line 103 has run, a failure returns an empty response object, not null.
             return oneFSParticipantConfigurationsResponse;
@@ -274,7 +274,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseOrAbortClient(oneFSTokenWebServiceClient);
+                ServiceClientHelper.CloseOrAbort(oneFSTokenWebServiceClient);
             }
             return oneFSParticipantLoginResponse;
         }
@@ -355,7 +355,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseOrAbortClient(oneFSWebServiceClient);
+                ServiceClientHelper.CloseOrAbort(oneFSWebServiceClient);
             }
             // The value is null if the failure happened before line 243, and an empty response if
             // it happened after. Callers should check for both, together with the errors in
@@ -434,7 +434,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseOrAbortClient(oneFSWebServiceClient);
+                ServiceClientHelper.CloseOrAbort(oneFSWebServiceClient);
             }
             // The value is null or an empty response on failure, depending on how far setup got.
             // The errors are in EncryptToMiniTokenResponseHelper.
@@ -513,7 +513,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseOrAbortClient(oneFSWebServiceClient);
+                ServiceClientHelper.CloseOrAbort(oneFSWebServiceClient);
             }
             // The value is null or an empty response on failure. The errors are recorded in
             // DecryptFromMiniTokenResponseHelper.
@@ -593,39 +593,11 @@ namespace OneFSServices
             }
             finally
             {
-                CloseOrAbortClient(oneFSWebServiceClient);
+                ServiceClientHelper.CloseOrAbort(oneFSWebServiceClient);
             }
             // The value is null or an empty response on failure. The errors are in
             // DecryptMiniTokenToPaxTokenResponseHelper.
             return oneFSResponse;
-        }
-
-        /// <summary>
-        /// Closes the client channel, or aborts it if it is faulted or cannot be closed.
-        /// </summary>
-        /// <param name="client">The client to release; may be null.</param>
-        private static void CloseOrAbortClient(ICommunicationObject client)
-        {
-            if (client == null)
-            {
-                return;
-            }
-
-            try
-            {
-                if (client.State == CommunicationState.Faulted)
-                {
-                    client.Abort();
-                }
-                else
-                {
-                    client.Close();
-                }
-            }
-            catch (Exception)
-            {
-                client.Abort();
-            }
         }
     }
 }

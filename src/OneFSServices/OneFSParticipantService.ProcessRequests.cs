@@ -696,7 +696,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseOrAbortClient(client);
+                ServiceClientHelper.CloseOrAbort(client);
             }
             return oneFSParticipantConfigurationsResponse;
         }

@@ -98,7 +98,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseOrAbortClient(webServiceClient);
+                ServiceClientHelper.CloseOrAbort(webServiceClient);
             }
 
             // If the call fails after the placeholder instance is created, this returns that empty

@@ -1670,7 +1670,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseOrAbortClient(client);
+                HelpersNameSpace.ServiceClientHelper.CloseOrAbort(client);
             }
 
             return oneFSResponse;
@@ -1734,7 +1734,7 @@ namespace OneFSServices
             }
             finally
             {
-                CloseOrAbortClient(client);
+                HelpersNameSpace.ServiceClientHelper.CloseOrAbort(client);
             }
 
             return oneFSResponse;
@@ -1798,36 +1798,10 @@ namespace OneFSServices
             }
             finally
             {
-                CloseOrAbortClient(client);
+                HelpersNameSpace.ServiceClientHelper.CloseOrAbort(client);
             }
 
             return oneFSResponse;
-        }
-
-        /// <summary>
-        /// Closes the service client, or aborts it when it is faulted or cannot close cleanly.
-        /// </summary>
-        private static void CloseOrAbortClient(ICommunicationObject client)
-        {
-            if (client == null)
-            {
-                return;
-            }
-            try
-            {
-                if (client.State == CommunicationState.Faulted)
-                {
-                    client.Abort();
-                }
-                else
-                {
-                    client.Close();
-                }
-            }
-            catch
-            {
-                client.Abort();
-            }
         }
 
         /// <summary>
