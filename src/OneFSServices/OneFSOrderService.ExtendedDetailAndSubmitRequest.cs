@@ -328,18 +328,14 @@ namespace OneFSServices
 							}
 						}
 
-						// No mapping matched the prefix+number key, so the status falls back to a
-						// fixed generic code and message.
-						if (!errorCdMapped)
-						{
-							response.status.StatusCode = 102L;
-							response.status.StatusMessage = "Please re-check the OrderStatus Request.Data Validation with 1FS";
-						}
-
                         response.status.DetailedMessage = new Collection<string>();
                         response.status.DetailedMessage.Add("ErrorNumber:" + _1FSresponse.OrderStatusExtendedResponses[0].OrderStatusErrorRecords[0].ErrorNumber + "|" + "ErrorDescription:" + _1FSresponse.OrderStatusExtendedResponses[0].OrderStatusErrorRecords[0].ErrorDescription + "|" + "ErrorText:" + _1FSresponse.OrderStatusExtendedResponses[0].OrderStatusErrorRecords[0].ErrorText);
 					}
-					else
+
+					// No mapping matched the prefix+number key, or no per-response record
+					// carries the error, so the status falls back to a fixed generic code and
+					// message.
+					if (!errorCdMapped)
 					{
 						response.status.StatusCode = 102L;
 						response.status.StatusMessage = "Please re-check the OrderStatus Request.Data Validation with 1FS";

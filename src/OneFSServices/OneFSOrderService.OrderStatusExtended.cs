@@ -54,20 +54,16 @@ namespace OneFSServices
                             }
                         }
 
-                        // 102 is the fallback for any 1FS error code that has no entry in the map.
-                        if (!caughtError)
-                        {
-                            response.status.StatusCode = 102;
-                            response.status.StatusMessage = "Please re-check the OrderStatus Request.Data Validation with 1FS";
-                        }
-
                         // The raw 1FS number, description and text are kept here even when the
                         // code was mapped, so the original error stays visible to the caller.
                         response.status.DetailedMessage = new System.Collections.ObjectModel.Collection<string>();
                         response.status.DetailedMessage.Add("ErrorNumber:" + _1FSresponse.OrderStatusResponses[0].OrderStatusErrorRecords[0].ErrorNumber + "|ErrorDescription:" + _1FSresponse.OrderStatusResponses[0].OrderStatusErrorRecords[0].ErrorDescription + "|ErrorText:" + _1FSresponse.OrderStatusResponses[0].OrderStatusErrorRecords[0].ErrorText);
 
                     }
-                    else
+
+                    // 102 is the fallback for any 1FS error code that has no entry in the map,
+                    // and for top-level errors that no per-order response carries.
+                    if (!caughtError)
                     {
                         response.status.StatusCode = 102;
                         response.status.StatusMessage = "Please re-check the OrderStatus Request.Data Validation with 1FS";
