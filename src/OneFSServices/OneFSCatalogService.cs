@@ -732,7 +732,7 @@ namespace OneFSServices
                 // first record of the response-level error list is used.
                 if (operationName == "getItemInventoryStatuses")
                 {
-                    if (_1FSresponse != null && _1FSresponse.ItemInventoryStatusesErrorRecords != null)
+                    if (_1FSresponse != null && _1FSresponse.ItemInventoryStatusesErrorRecords != null && _1FSresponse.ItemInventoryStatusesErrorRecords.Length > 0)
                         (providerEvent as MMSEvent).StatusCode = _1FSresponse.ItemInventoryStatusesErrorRecords[0].ErrorNumber;
                 }
                 // The event is written a second time, now with end time and final mode, after the

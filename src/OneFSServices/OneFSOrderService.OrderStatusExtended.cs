@@ -251,14 +251,14 @@ namespace OneFSServices
                     // validate the orders using subclient and product
                     var parms = appData.ClientAttributes;
                     // The sub-client check runs only when ValidateSubClient parses to true and
-                    // client attributes exist. It also needs 1FS to return a client identifier; if
-                    // that is absent, the order is accepted without the check.
+                    // client attributes exist. When 1FS returns no client identifier, SubClient
+                    // and Product are compared as null.
                     if (parms != null && validateSubClient)
                     {
-                        if (_1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults != null && _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults.Any() && _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.OrderStatusExtendedDetail.ParticipantIdentification != null && _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.OrderStatusExtendedDetail.ParticipantIdentification.UniqueParticipantIdentifier != null && _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.OrderStatusExtendedDetail.ParticipantIdentification.UniqueParticipantIdentifier.UniqueClientIdentifier != null)
+                        if (_1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults != null && _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults.Any())
                         {
-                            string subClient = _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.OrderStatusExtendedDetail.ParticipantIdentification.UniqueParticipantIdentifier.UniqueClientIdentifier.SubClient;
-                            string product = _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.OrderStatusExtendedDetail.ParticipantIdentification.UniqueParticipantIdentifier.UniqueClientIdentifier.Product;
+                            string subClient = _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.OrderStatusExtendedDetail.ParticipantIdentification?.UniqueParticipantIdentifier?.UniqueClientIdentifier?.SubClient;
+                            string product = _1FSOrderStatusesExtendedResponse.OrderStatusExtendedResponses[0].OrderStatusExtendedResults[0].OrderStatusExtendedInfo.OrderStatusExtendedDetail.ParticipantIdentification?.UniqueParticipantIdentifier?.UniqueClientIdentifier?.Product;
 
                             // The order is accepted only if both the SubClient and the Product
                             // returned by 1FS exactly match, with case counted, a client attribute

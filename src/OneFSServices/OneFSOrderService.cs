@@ -355,13 +355,10 @@ namespace OneFSServices
                 {
                     bool.TryParse(appData.GetAttributeValueByCd("ValidateSubClient"), out validateSubClient);
                     var clientAttributes = appData.ClientAttributes;
-                    if (clientAttributes != null && validateSubClient
-                        && _1FSOrderStatusResponse.OrderStatusResponses[0].OrderStatusResults[0].OrderStatusInfo.OrderStatusDetail.ParticipantIdentification != null
-                        && _1FSOrderStatusResponse.OrderStatusResponses[0].OrderStatusResults[0].OrderStatusInfo.OrderStatusDetail.ParticipantIdentification.UniqueParticipantIdentifier != null
-                        && _1FSOrderStatusResponse.OrderStatusResponses[0].OrderStatusResults[0].OrderStatusInfo.OrderStatusDetail.ParticipantIdentification.UniqueParticipantIdentifier.UniqueClientIdentifier != null)
+                    if (clientAttributes != null && validateSubClient)
                     {
-                        string subclient = _1FSOrderStatusResponse.OrderStatusResponses[0].OrderStatusResults[0].OrderStatusInfo.OrderStatusDetail.ParticipantIdentification.UniqueParticipantIdentifier.UniqueClientIdentifier.SubClient;
-                        string product = _1FSOrderStatusResponse.OrderStatusResponses[0].OrderStatusResults[0].OrderStatusInfo.OrderStatusDetail.ParticipantIdentification.UniqueParticipantIdentifier.UniqueClientIdentifier.Product;
+                        string subclient = _1FSOrderStatusResponse.OrderStatusResponses[0].OrderStatusResults[0].OrderStatusInfo.OrderStatusDetail.ParticipantIdentification?.UniqueParticipantIdentifier?.UniqueClientIdentifier?.SubClient;
+                        string product = _1FSOrderStatusResponse.OrderStatusResponses[0].OrderStatusResults[0].OrderStatusInfo.OrderStatusDetail.ParticipantIdentification?.UniqueParticipantIdentifier?.UniqueClientIdentifier?.Product;
 
                         if (!clientAttributes.Any(p => p.Name == "SubClient" && p.Value == subclient) || !clientAttributes.Any(p => p.Name == "Product" && p.Value == product))
                         {

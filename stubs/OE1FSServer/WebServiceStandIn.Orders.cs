@@ -538,8 +538,8 @@ namespace OE1FSServer
                     AccountID = order.AccountId,
                     ParticipantID = order.ParticipantId,
                     ExternalAccountId = order.ExternalAccountId,
-                    // Left out when the order has neither, so the adapter's sub-client check
-                    // (ValidateSubClient) has nothing to compare.
+                    // Left out when the order has neither; the adapter's sub-client check
+                    // (ValidateSubClient) then compares both as null.
                     UniqueClientIdentifier = string.IsNullOrEmpty(order.SubClient) && string.IsNullOrEmpty(order.Product)
                         ? null
                         : new UniqueClientIdentifier { SubClient = order.SubClient, Product = order.Product },

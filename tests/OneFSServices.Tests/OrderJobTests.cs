@@ -1,5 +1,6 @@
 using System.Collections.ObjectModel;
 using System.Linq;
+using MarsFramework.Entities;
 using Obvifen.MMS.Entities.Billing;
 using Obvifen.MMS.Entities.Common;
 using Obvifen.MMS.Entities.Order;
@@ -128,6 +129,28 @@ namespace OneFS.Tests
             Assert.Equal(0, result.status.StatusCode);
             Assert.Equal(order, result.orderStatusExtendedDetails.Single().obvifenOrderNumber);
             Assert.Equal(2, result.orderStatusExtendedDetails[0].orderLineStatusesExtended.Count);
+        }
+
+        [Fact]
+        public void StatusWithSubClientValidationRejectsAnOrderWithoutAClientIdentifier()
+        {
+            string order = SubmittedOrder();
+            var plain = Host.Program(new OrderStatusSearchOptions { obvifenOrderNumber = order }, "ValidateSubClient", "true");
+            var extended = Host.Program(new OrderStatusExtendedSearchOptions
+            {
+                orderStatusExtendedRequest = new OrderStatusExtendedRequest { obvifenOrderNumber = order, parms = new Collection<NameValueParameter>() }
+            }, "ValidateSubClient", "true");
+            foreach (var data in new[] { plain, extended })
+            {
+                data.appData.ClientAttributes.Add(new ClientAttribute { Name = "SubClient", Value = "DEMO-EU" });
+                data.appData.ClientAttributes.Add(new ClientAttribute { Name = "Product", Value = "REWARDS" });
+            }
+            var status = new OneFSOrderService().OrderStatus(plain);
+            Assert.Equal(102, status.status.StatusCode);
+            Assert.Null(status.orderStatusDetail);
+            var extendedStatus = new OneFSOrderService().OrderStatusExtended(extended);
+            Assert.Equal(102, extendedStatus.status.StatusCode);
+            Assert.Null(extendedStatus.orderStatusExtendedDetails);
         }
 
         [Fact]
