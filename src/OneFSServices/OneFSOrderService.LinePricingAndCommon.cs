@@ -449,12 +449,12 @@ namespace OneFSServices
 			{
 				providerEvent.EndDateTime = DateTime.Now;
 				providerEvent.Mode = mode;
-				// Each case reads only the first error record, so a non-null error array must hold
-				// at least one entry.
+				// Each case reads only the first error record, and only when the error array holds
+				// one.
 				switch (this.operationName)
 				{
 					case "getOrderStatuses":
-						if (_1FSOrderStatusesResponse != null && _1FSOrderStatusesResponse.OrderStatusesErrorRecords != null)
+						if (_1FSOrderStatusesResponse != null && _1FSOrderStatusesResponse.OrderStatusesErrorRecords != null && _1FSOrderStatusesResponse.OrderStatusesErrorRecords.Length > 0)
 						{
 							(providerEvent as MMSEvent).StatusCode = _1FSOrderStatusesResponse.OrderStatusesErrorRecords[0].ErrorNumber;
 						}
@@ -462,14 +462,14 @@ namespace OneFSServices
 					case "doSubmitExternalOrders":
 					case "doSubmitInternationalOrders":
 					case "doSubmitInventoryOrders":
-						if (_1FSSubmitOrdersResponse != null && _1FSSubmitOrdersResponse.SubmitOrdersErrorRecords != null)
+						if (_1FSSubmitOrdersResponse != null && _1FSSubmitOrdersResponse.SubmitOrdersErrorRecords != null && _1FSSubmitOrdersResponse.SubmitOrdersErrorRecords.Length > 0)
 						{
 							(providerEvent as MMSEvent).StatusCode = _1FSSubmitOrdersResponse.SubmitOrdersErrorRecords[0].ErrorNumber;
 						}
 						break;
 					case "doUpdateExternalOrders":
 					case "doUpdateInventoryOrders":
-						if (_1FSUpdateOrdersResponse != null && _1FSUpdateOrdersResponse.UpdateOrderErrorRecords != null)
+						if (_1FSUpdateOrdersResponse != null && _1FSUpdateOrdersResponse.UpdateOrderErrorRecords != null && _1FSUpdateOrdersResponse.UpdateOrderErrorRecords.Length > 0)
 						{
 							(providerEvent as MMSEvent).StatusCode = _1FSUpdateOrdersResponse.UpdateOrderErrorRecords[0].ErrorNumber;
 						}

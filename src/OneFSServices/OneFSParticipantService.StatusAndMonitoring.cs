@@ -592,7 +592,7 @@ namespace OneFSServices
                 {
                     if (this.oneFSParticipantConfigurationsResponse != null)
                     {
-                        if (this.oneFSParticipantConfigurationsResponse.ParticipantConfigurationsResponseErrorRecords != null)
+                        if (this.oneFSParticipantConfigurationsResponse.ParticipantConfigurationsResponseErrorRecords != null && this.oneFSParticipantConfigurationsResponse.ParticipantConfigurationsResponseErrorRecords.Length > 0)
                         {
                             (this.providerEvent as MMSEvent).StatusCode = this.oneFSParticipantConfigurationsResponse.ParticipantConfigurationsResponseErrorRecords[0].ErrorNumber;
                         }
@@ -602,7 +602,7 @@ namespace OneFSServices
                 {
                     if (this.oneFSParticipantLoginResponse != null)
                     {
-                        if (this.oneFSParticipantLoginResponse.ParticipantLoginErrorRecords != null)
+                        if (this.oneFSParticipantLoginResponse.ParticipantLoginErrorRecords != null && this.oneFSParticipantLoginResponse.ParticipantLoginErrorRecords.Length > 0)
                         {
                             (this.providerEvent as MMSEvent).StatusCode = this.oneFSParticipantLoginResponse.ParticipantLoginErrorRecords[0].ErrorNumber;
                         }
